@@ -18,6 +18,8 @@ namespace Sylarel.Interop {
 
         static IntPtr SylarelPtr;
         static SylarelModule Module;
+        // Kept alive for as long as the host holds the pointer made from it.
+        static readonly ModuleInitializeHandler InitHandler = OnInit;
         public static string ModuleName;
 
         [SecurityCritical]
@@ -33,10 +35,9 @@ namespace Sylarel.Interop {
                 // here with an error.
                 if (Module.IsAvailable) {
                     close = IntPtr.Zero;
-                    // With a zero info pointer, any successful init would fail when writing the
-                    // module info, so this call's result is ignored.
-                    Module.Initialize(Marshal.GetObjectForIUnknown(SylarelPtr), IntPtr.Zero);
-                    return false;
+                    // The host starts the module once, through OnInit.
+                    init = Marshal.GetFunctionPointerForDelegate(InitHandler);
+                    return true;
                 } else {
                     Log.NotifyError("Geçersiz modül '" + fileName + "'");
                 }

@@ -1,0 +1,1 @@
+[assembly: Sylarel.Interop.Modules.SylarelModule(typeof(Sylarel.Modules.SELNOZOModule))]

@@ -1,0 +1,24 @@
+using System.IO;
+using SylarelHost;
+using Xunit;
+
+namespace Backend.Tests
+{
+    /// <summary>One host a test run: the bridge keeps its module in static fields, as in the host process.</summary>
+    public class HostFixture
+    {
+        public HostFixture()
+        {
+            Output = new StringWriter();
+            Host = new Host(Output);
+            Started = Host.Start("test", "1.0", "tr-TR");
+        }
+
+        public StringWriter Output { get; private set; }
+        public Host Host { get; private set; }
+        public bool Started { get; private set; }
+    }
+
+    [CollectionDefinition("host")]
+    public class HostCollection : ICollectionFixture<HostFixture> { }
+}
