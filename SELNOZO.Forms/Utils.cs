@@ -1,6 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.Linq;
+using Sylarel.Data;
+using Sylarel.Data.Filtering;
 
 namespace SELNOZO.Forms
 {
@@ -39,6 +42,24 @@ namespace SELNOZO.Forms
                 running.Remove(moduleName + "|" + commandName);
                 Log.Info("STAT " + moduleName + "|" + commandName + " " + watch.ElapsedMilliseconds + " ms " + info);
             }
+        }
+
+        /// <summary>Adds the query to the table's criteria, on the given column (In takes the comma list's items).</summary>
+        public static void ApplyTableFilter(ISylarelTable table, BQuery query, string column)
+        {
+            if (query.IsSpatial)
+                table.Criteria.AddSpatialOperator(query.SpatialOperator.Type, query.Geometry);
+            else if (query.Operator == OgcComparisonOperator.In && query.Value is string)
+                table.Criteria.AddBinaryOperator(column, query.Operator, ((string)query.Value).Split(',').Select(v => v.Trim()).ToList());
+            else
+                table.Criteria.AddBinaryOperator(column, query.Operator, query.Value);
+        }
+
+        /// <summary>True when a row has no registry code yet: empty or 0.</summary>
+        public static bool IsEllatroCodeEmpty(string code)
+        {
+            long value;
+            return string.IsNullOrEmpty(code) || (long.TryParse(code, out value) && value == 0);
         }
     }
 

@@ -31,7 +31,7 @@ namespace melsalia.nvi
         /// </summary>
         /// <param name="val"></param>
         /// <returns></returns>
-        public static DateTime? BringDate(Object val)
+        public static DateTime? BringDate(this Object val)
         {
             // A null value gives null, not DateTime.MinValue, so callers can tell a missing date
             // from a real one.
@@ -41,10 +41,9 @@ namespace melsalia.nvi
             DateTime? date = null;
 
             // Excel sheets read through OLE DB hand dates over as OLE Automation doubles counted
-            // from 1899-12-30. Convert.ToInt32 rounds to the nearest whole day, so the time is
-            // dropped: 45000.75 becomes day 45001.
+            // from 1899-12-30. The time is dropped: 45000.75 is day 45000.
             if (val.GetType().Name.Equals("Double"))
-                date = new DateTime(1899, 12, 30).AddDays(System.Convert.ToInt32(val));
+                date = new DateTime(1899, 12, 30).AddDays(Math.Floor((double)val));
             else
             {
                 // The current culture is tried first, then tr-TR, then en-US. An unparseable value
@@ -102,7 +101,7 @@ namespace melsalia.nvi
                 }
                 // Worked example for 10000000146. The odd places give 1+0+0+0+1 = 2, and 2*7 = 14.
                 // The even places give 0. 14 % 10 = 4, which must equal the tenth digit.
-                int digit = (tek - cift) % 10;
+                int digit = ((tek - cift) % 10 + 10) % 10;
 
                 int total = 0;
 
@@ -570,10 +569,9 @@ namespace melsalia.nvi
 
                 else
                 {
-                    // When a run breaks, it collapses to "a-b" only if t already holds 3 or more
-                    // entries, which means 4 or more numbers in total. So "1,2,3,7" stays
-                    // "1,2,3,7".
-                    if (t.Count >= 3)
+                    // When a run breaks, it collapses to "a-b" when t holds 2 or more entries, which
+                    // with a[i] means 3 or more numbers, as at the end: "1,2,3,7" gives "1-3,7".
+                    if (t.Count >= 2)
                     {
                         sb.Append(t[0] + "-" + a[i] + ",");
                         t.Clear();
@@ -1244,6 +1242,17 @@ namespace melsalia.nvi
                 dictionaryWriter.Close();
             }
             catch { }
+        }
+
+        /// <summary>
+        /// Writes under AppFolderPath\Data\<pxyName>\<appName>\<userKey>\fileName; characters that
+        /// are not allowed in a path (the key "::1", free-text labels) become '_'.
+        /// </summary>
+        public static void WriteObject(string appName, string userKey, NviBilesen pxyName, string fileName, object objectToSerialize)
+        {
+            char[] bad = Path.GetInvalidFileNameChars().Concat(new char[] { ':', '*', '?', '"', '<', '>', '|', '/', '\\' }).ToArray();
+            WriteObject(Path.Combine(string.Join("_", (appName ?? "").Split(bad)), string.Join("_", (userKey ?? "").Split(bad))),
+                pxyName, string.Join("_", fileName.Split(bad)), objectToSerialize);
         }
 
         public static void WriteObject(string absolutePath, string folderName, string fileName, object objectToSerialize)

@@ -51,4 +51,35 @@ namespace melsalia.nvi
         public String YabanciSehir { get; set; }
         public Nullable<int> YabanciUlke { get; set; }
     }
+
+    /// <summary>
+    /// Province/district centre address of a person; the names are the KPS element names.
+    /// </summary>
+    [Serializable]
+    public class cIlIlceMerkezi
+    {
+        public String Il { get; set; }
+        public Nullable<int> IlKodu { get; set; }
+        public String Ilce { get; set; }
+        public Nullable<int> IlceKodu { get; set; }
+        public String Mahalle { get; set; }
+        public Nullable<long> MahalleKodu { get; set; }
+        public String Csbm { get; set; }
+        public Nullable<int> CsbmKodu { get; set; }
+        public Nullable<long> BinaKodu { get; set; }
+        public String DisKapiNo { get; set; }
+        public String IcKapiNo { get; set; }
+        public String KatNo { get; set; }
+        public String TapuBagimsizBolumNo { get; set; }
+    }
+
+    [Serializable]
+    public class cBeldeAdresi
+    {
+    }
+
+    [Serializable]
+    public class cKoyAdresi
+    {
+    }
 }

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Xml.XPath;
 using System.Xml.Serialization;
-using melsalia.common;
 
 namespace melsalia.nvi
 {

@@ -22,5 +22,8 @@ namespace melsalia.nvi
         public Nullable<decimal> YuzOlcum { get; set; }
         public ParametreBE BagimsizBolumTip { get; set; }
         public String TapuBagimsizBolumNo { get; set; }
+        public Nullable<int> TadilataKonuOlsunMu { get; set; }
+        public Nullable<decimal> OldYuzolcum { get; set; }
+        public ParametreBE YapilanIslem { get; set; }
     }
 }

@@ -24,7 +24,7 @@ namespace melsalia.nvi {
         public KonfigHelper() {
             try {
                 if (File.Exists(konfigPath)) {
-                    cvConfiguration = Helper.DeserializeObject<Konfigurasyon>(konfigPath);
+                    cvConfiguration = Helper.DeserializeObject<Konfigurasyon>(konfigPath) ?? throw new InvalidDataException(konfigPath);
                     // Writes the file straight back after reading it, so properties added to
                     // Konfigurasyon since the file was written appear in it with their default
                     // values, and unknown elements are dropped. This also means a read-only
@@ -354,6 +354,7 @@ namespace melsalia.nvi {
     [XmlInclude(typeof(YapiKullanmaIzinModelBilgi))]
     [XmlInclude(typeof(YananYikilanModelBilgi))]
     public class YapiBelgeBE : BaseBelgeModelBilgi {
+        public Yambis YapiMutBilisimSistemi { get; set; }
         public List<AtikSuBilgi> AtikSuList { get; set; }
         public List<DosemeBilgi> DosemeList { get; set; }
         public List<IcmeSuBilgi> IcmeSuList { get; set; }
@@ -444,6 +445,23 @@ namespace melsalia.nvi {
         public string YetkiliUnvan { get; set; }
     }
 
+    [Serializable()]
+    public class Yambis {
+        public bool? IslakImza2012OncesiMiTamamlandi { get; set; }
+        public bool? Resen { get; set; }
+    }
+
+    [Serializable()]
+    public class EnerjiBilgi {
+        public ParametreBE EnerjiPerformSinif { get; set; }
+        public ParametreBE SeraGazEmisyonSinif { get; set; }
+        public string EkbNo { get; set; }
+        public string EkbUzmanAd { get; set; }
+        public string EkbUzmanSoyad { get; set; }
+        public string EkbUzmaniSertifikaNo { get; set; }
+        public string FirmaKurulusAd { get; set; }
+    }
+
 
     [Serializable()]
     public class YapiKullanmaIzinModelBilgi : YapiBelgeBE {
@@ -454,6 +472,7 @@ namespace melsalia.nvi {
         public MimariProjeMuellifBilgi MimariProjeMuellif { get; set; }
         public List<VergiBilgi> VergiList { get; set; }
         public YapiKullanmaIzinBilgi YapiKullanmaIzin { get; set; }
+        public EnerjiBilgi Enerji { get; set; }
 
         public bool? Resen { get; set; }
     }

@@ -162,6 +162,12 @@ namespace melsalia.nvi
         Kimlik = 6,
         Uavt = 7,
         Parametre = 8,
+        Idari = IdariBilesen,
+        YapiParameterleri = Parametre,
+        Sorgu = 9,
+        Tescil = 10,
+        YapilanKullanilan = 11,
+        BelgeAktarim = 12,
     }
 
     public enum ProjeOnayKonu
@@ -229,6 +235,9 @@ namespace melsalia.nvi
         KPS = 0,
         Page = 1,
         Ellatro = 2,
+        NVI = 3,
+        Tarimorman = 4,
+        ARAYUZ = 5,
     }
 
     public enum TapuBolumSorgu

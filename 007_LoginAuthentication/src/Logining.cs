@@ -2,6 +2,7 @@ namespace Login.Authentication
 {
     using AuthorizationManager;
     using AuthorizationManager.NCAuth;
+    using Authorization = AuthorizationManager.Authorization;
     using Sylarel;
     using Sylarel.Interop;
     using Sylarel.Windows.Forms;
@@ -152,7 +153,9 @@ namespace Login.Authentication
                     authorization.RefreshSession(AutUserData.SessionID, null);
                     // The refreshed detail replaces the cached one; if either call throws, the
                     // catch below clears the cache and falls back to the dialog.
-                    AutUserData = authorization.GetUserDetail(AutUserData.SessionID);
+                    UserDetail detail = authorization.GetUserDetail(AutUserData.SessionID);
+                    detail.SessionID = AutUserData.SessionID;
+                    AutUserData = detail;
                 }
             }
             catch (Exception)
@@ -170,10 +173,9 @@ namespace Login.Authentication
             if (SylarelApplication.IsAvailable)
             {
                 Sylarel.Interop.Extensions.Variables.IVariableFactory variableFactory = SylarelApplication.Current.Sylarel.GetInterfaceByName<Sylarel.Interop.Extensions.Variables.IVariableFactory>();
-                Sylarel.Interop.Extensions.Variables.IVariableCollection variableCollection = variableFactory.VariableManager.GetVariables();
                 // The variables are registered once per application; the check on the session
                 // variable also stops the three others from being added twice.
-                if ((variableFactory != null) && (variableCollection[VarName] == null))
+                if ((variableFactory != null) && (variableFactory.VariableManager.GetVariables()[VarName] == null))
                 {
                     Sylarel.Interop.Extensions.Variables.SylarelVariableValueProvider provider = new Sylarel.Interop.Extensions.Variables.SylarelVariableValueProvider();
                     provider.OnValueGet += delegate(Sylarel.Interop.Extensions.Variables.ValueProviderEventArgs args)

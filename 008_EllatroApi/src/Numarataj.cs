@@ -113,7 +113,7 @@ namespace Ellatro_Api
                 {
                     donus = bcEllatro.DigerYapiNumaratajEkle(nmrt);
                 }
-                else if (nmrt.Bel_YapiDigerYapiParsel == NumaratajSekil.PARSEL)
+                else if (nmrt.Bel_YapiDigerYapiParsel == NumaratajSekil.Parsel)
                 {
                     donus = bcEllatro.ParselNumaratajEkle(nmrt);
                 }
@@ -154,10 +154,10 @@ namespace Ellatro_Api
                 NumaratajTip tip = (NumaratajTip)this.Sorgula(nmrt.KIMLIKNO.Value).TIP;
                 switch (tip)
                 {
-                    case NumaratajTip.TAHSISLI:
+                    case NumaratajTip.Tahsis:
                         // Registry allocated but local not allocated goes through the allocation
                         // service; no ELLATRO_KOD write-back happens on that path.
-                        if (nmrt.TIP != (int)NumaratajTip.TAHSISLI)
+                        if (nmrt.TIP != (int)NumaratajTip.Tahsis)
                         {
                             donus = this.NumaratajTahsis(id);
                         }
@@ -169,11 +169,11 @@ namespace Ellatro_Api
                             UpdateEllatroKod(nmrt, "NumaratajGuncelle", IslemTip.Guncelle);
                         }
                         break;
-                    case NumaratajTip.ARSA:
-                    case NumaratajTip.DIGERYAPI:
+                    case NumaratajTip.Arsa:
+                    case NumaratajTip.DigerYapiGirisi:
                         // Registry plot or other structure with a local allocated type goes
                         // through the plot service, again without a write-back.
-                        if (nmrt.TIP == (int)NumaratajTip.TAHSISLI)
+                        if (nmrt.TIP == (int)NumaratajTip.Tahsis)
                         {
                             donus = this.NumaratajArsa(id);
                         }

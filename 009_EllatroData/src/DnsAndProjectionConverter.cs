@@ -10,7 +10,7 @@ namespace Ellatro.Data
     /// Static holder for two optional affine parameter sets and a target WKT, all loaded once from
     /// files beside the assembly.
     /// </summary>
-    public class DnsAndProjectionConverter
+    public static class DnsAndProjectionConverter
     {
         /// <summary>
         /// True only when Ellatro2Melsalia.dns existed at type initialisation; it then takes precedence
@@ -52,7 +52,7 @@ namespace Ellatro.Data
         ///<summary>
         ///melsaliaGml, dns gibi işlemlerden geçirilir ve sylarelGml döndürülür.       
         /// </summary>
-        public static Sylarel.Topology.Geometries.Geometry Convert2MelsaliaProjection(Sylarel.Topology.CoordinateSystems.ICoordinateSystem targetCs, melsalia.nvi.cFeature item)
+        public static Sylarel.Topology.Geometries.Geometry Convert2MelsaliaProjection(this Sylarel.Topology.CoordinateSystems.ICoordinateSystem targetCs, melsalia.nvi.cFeature item)
         {            
             // The returned geometry is the one parsed here, or its transformed copy; the feature's
             // own GML string is not changed.

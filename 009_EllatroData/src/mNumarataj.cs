@@ -117,8 +117,8 @@ namespace Ellatro.Data
                             {
                                 if (yapiTable.Current.Get<bool>("DIGER_YAPI"))
                                 {
-                                    ret.Bel_YapiDigerYapiParsel = NumaratajSekil.BagimsizBolum;
-                                    ret.DIGERYAPIKIMLIKNO = yapiTable.Current.Get<long>("ELLATRO_KOD");
+                                    ret.Bel_YapiDigerYapiParsel = NumaratajSekil.DigerYapi;
+                                    ret.DIGERYAPIKIMLIKNO = yapiTable.Current.Get<long?>("ELLATRO_KOD");
                                     // The registry needs a building code for doors inside a
                                     // building. A YAPI row that lacks one stops the export instead
                                     // of sending an unlinked door.
@@ -126,8 +126,8 @@ namespace Ellatro.Data
                                 }
                                 else
                                 {
-                                    ret.Bel_YapiDigerYapiParsel = NumaratajSekil.BinaIcindeKapi;
-                                    ret.YAPIKIMLIKNO = yapiTable.Current.Get<long>("ELLATRO_KOD");
+                                    ret.Bel_YapiDigerYapiParsel = NumaratajSekil.Yapi;
+                                    ret.YAPIKIMLIKNO = yapiTable.Current.Get<long?>("ELLATRO_KOD");
                                     if (!ret.YAPIKIMLIKNO.HasValue) { throw new Exception("YAPI tablosunda " + dr["YAPI_ID"] + " OBJECTID'li kaydın ELLATRO_KOD değeri dolu olmalıdır."); }
                                 }
                                 ret.Bel_YapiObjectId = yapiTable.Current.Get<int>("OBJECTID");
@@ -137,7 +137,7 @@ namespace Ellatro.Data
                     }
                     else
                     {
-                        ret.Bel_YapiDigerYapiParsel = NumaratajSekil.ParselKapi;
+                        ret.Bel_YapiDigerYapiParsel = NumaratajSekil.Parsel;
                     }
 
                     // This is set before GeomAsGml, so the table's system still serves when the

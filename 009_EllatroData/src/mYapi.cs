@@ -49,7 +49,7 @@ namespace Ellatro.Data
                         // The code lookup returns a wider integer. The cast to short truncates
                         // silently if the code is out of range.
                         y.OLCEK = (short)EllatroKodDonusum.EllatroKod(db, "KOD_MYAPIOLCEK", dr.Get<int>("OLCEK_ID"));
-                        y.OLUSUMYONTEMI = EllatroKodDonusum.EllatroKod(db, "KOD_MYAPIOLUSUMYONTEMI", dr.Get<int>("OLUSUMYONTEMI_ID"));
+                        y.OLUSUMYONTEMI = EllatroKodDonusum.EllatroKod(db, "KOD_MYAPIOLUSUMYONTEMI", dr.Get<int>("OLUSUM_YONTEMI_ID"));
                         y.SITEVEYAKOOPERATIFADI = dr.Get<string>("SITE_ADI");
                         SetBase(dr, y);
                         // TIP is set after SetBase, so nothing in SetBase can overwrite it.

@@ -45,21 +45,20 @@ namespace Ellatro.Proxy
                 srv = new srvEllatro();
                 // A URL of 5 characters or fewer counts as not configured and leads to the
                 // exception below.
-                if (user.EllatroWsUrl.Length > 5)
+                if ((user.EllatroWsUrl ?? "").Length > 5)
                 {
                     // The session and the optional ip, uname and chksm values are passed to the
-                    // ASMX service as query-string parameters. None of them are URL-encoded, so an
-                    // '&' or '#' in any value would break the query.
-                    string veriAdres = System.IO.Path.Combine(Helper.RemoveAsmx(user.EllatroWsUrl), string.Format("srvEllatro.asmx?Session={0}", user.SessionId));
+                    // ASMX service as query-string parameters, URL-encoded.
+                    string veriAdres = System.IO.Path.Combine(Helper.RemoveAsmx(user.EllatroWsUrl), string.Format("srvEllatro.asmx?Session={0}", Uri.EscapeDataString(user.SessionId ?? "")));
                     if (!string.IsNullOrEmpty(user.Ip))
-                        veriAdres = veriAdres + "&ip=" + user.Ip;
+                        veriAdres = veriAdres + "&ip=" + Uri.EscapeDataString(user.Ip);
                     if (!string.IsNullOrEmpty(user.UserName))
-                        veriAdres = veriAdres + "&uname=" + user.UserName;
+                        veriAdres = veriAdres + "&uname=" + Uri.EscapeDataString(user.UserName);
                     if (!string.IsNullOrEmpty(user.CheckSum))
-                        veriAdres = veriAdres + "&chksm=" + user.CheckSum;
+                        veriAdres = veriAdres + "&chksm=" + Uri.EscapeDataString(user.CheckSum);
 
                     // endpoint is always appended, even when EllatroEndPointUrl is null or empty.
-                    veriAdres = veriAdres + "&endpoint="+user.EllatroEndPointUrl;
+                    veriAdres = veriAdres + "&endpoint="+Uri.EscapeDataString(user.EllatroEndPointUrl ?? "");
                     (srv as srvEllatro).Url = veriAdres;
                     (srv as srvEllatro).Timeout = 6000000;
                 }

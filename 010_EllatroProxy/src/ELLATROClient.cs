@@ -10,7 +10,6 @@ using System.ServiceModel.Channels;
 using System.ServiceModel.Configuration;
 using System.ServiceModel.Description;
 using Microsoft.IdentityModel.Protocols.WSTrust;
-using Microsoft.IdentityModel.Protocols.WSTrust.Bindings;
 using melsalia.nvi;
 
 namespace Ellatro.Proxy

@@ -8,6 +8,7 @@ using System;
 using System.Collections;
 using System.Globalization;
 using System.IO;
+using System.Linq;
 using System.Web;
 using Geometry = Ellatro.Proxy.ServicesMahalliBilesen.Geometry;
 using Polygon = Ellatro.Proxy.ServicesMahalliBilesen.Polygon;
@@ -329,20 +330,21 @@ namespace Ellatro.Proxy
         public static Sylarel.Topology.Geometries.Polygon TranslatePolygon(Ellatro.Proxy.ServicesMahalliBilesen.Geometry geom)
         {
             Ellatro.Proxy.ServicesMahalliBilesen.Polygon inpolygon = (Ellatro.Proxy.ServicesMahalliBilesen.Polygon)geom;
-            // The array is sized from the first ring alone. A second ring with any points overruns
-            // it and throws.
-            Coordinate[] outcoords = new Coordinate[inpolygon.Rings[0].Count];
-            int outindx = 0;
+            // The first ring is the outer boundary, each later ring a hole.
+            LinearRing[] rings = new LinearRing[inpolygon.Rings.Length];
+            int ringindx = 0;
             foreach (var coords in inpolygon.Rings)
             {
+                Coordinate[] outcoords = new Coordinate[coords.Count]; int outindx = 0;
                 foreach (point lpoint in coords)
                 {
                     outcoords[outindx++] = new Coordinate(lpoint.x, lpoint.y);
                 }
+                rings[ringindx++] = new LinearRing(outcoords);
             }
             // LinearRing expects a closed sequence, with the first point equal to the last, as
             // delivered by the service.
-            Sylarel.Topology.Geometries.Polygon poly = new Sylarel.Topology.Geometries.Polygon(new LinearRing(outcoords));
+            Sylarel.Topology.Geometries.Polygon poly = new Sylarel.Topology.Geometries.Polygon(rings[0], rings.Skip(1).ToArray());
             poly.CoordinateSystem = GeometryTranslator.GetCoordinateSystem(wkt);
             return poly;
         }
@@ -391,9 +393,8 @@ namespace Ellatro.Proxy
         public static string TranslatePolyLine(Ellatro.Proxy.ServicesMahalliBilesen.Geometry geom)
         {
             Ellatro.Proxy.ServicesMahalliBilesen.Polyline inpolyline = (Ellatro.Proxy.ServicesMahalliBilesen.Polyline)geom;
-            // As with polygons, the array is sized from the first path alone. More paths overflow
-            // it.
-            Coordinate[] outcoords = new Coordinate[inpolyline.paths[0].Count];
+            // All paths go into one line, as the outgoing direction sends them.
+            Coordinate[] outcoords = new Coordinate[inpolyline.paths.Sum(p => p.Count)];
             int outindx = 0;
             foreach (var coords in inpolyline.paths)
             {

@@ -10,14 +10,17 @@ using Ellatro.Proxy.ServiceYapiRuhsat;
 using Ellatro.Proxy.ServiceYananYikilan;
 using Ellatro.Proxy.ServiceYapiKullanmaIzni;
 using BagimsizBolum = Ellatro.Proxy.ServicesMahalliBilesen.BagimsizBolum;
+using CstBelgeTip = Ellatro.Proxy.ServiceYapiBelgeIslemleri.CstBelgeTip;
 using DigerYapi = Ellatro.Proxy.ServicesMahalliBilesen.DigerYapi;
 using Mahalle = Ellatro.Proxy.ServiceIdariBilesen.Mahalle;
 using Numarataj = Ellatro.Proxy.ServicesMahalliBilesen.Numarataj;
 using ParametreBilgi20130101 = Ellatro.Proxy.ServiceYapiBelgeIslemleri.ParametreBilgi20130101;
 using RecordStatus = Ellatro.Proxy.ServiceYapiBelgeIslemleri.RecordStatus;
+using ServisSonucBooleanBilgi20130101 = Ellatro.Proxy.ServiceYapiBelgeIslemleri.ServisSonucBooleanBilgi20130101;
 using Yapi = Ellatro.Proxy.ServicesMahalliBilesen.Yapi;
 using Yol = Ellatro.Proxy.ServicesMahalliBilesen.Yol;
 using YolOrtaHat = Ellatro.Proxy.ServicesMahalliBilesen.YolOrtaHat;
+using YolTip = Ellatro.Proxy.ServicesMahalliBilesen.YolTip;
 using YapiBelgeOnayIptalBilgi20130101 = Ellatro.Proxy.ServiceYapiKullanmaIzni.YapiBelgeOnayIptalBilgi20130101;
 
 namespace Ellatro.Proxy
@@ -1288,7 +1291,7 @@ namespace Ellatro.Proxy
 
             int totalRunningTime = (int)DateTime.Now.Subtract(start).TotalMilliseconds;
             Helper.WriteObject(Prm.AppName, $"{Prm.Ip}#{Prm.UserName}#{Prm.IdAuth}", NviBilesen.Uavt,
-                $"{start.ToString("HHmmss")}#{totalRunningTime}#{$"kimlikNo={kimlikNo[0]}_{"YolOrtaHatSil.xml"}"}"
+                $"{start.ToString("HHmmss")}#{totalRunningTime}#{$"kimlikNo={(kimlikNo.Length > 0 ? kimlikNo[0] : 0)}_{"YolOrtaHatSil.xml"}"}"
                 , result);
 
             return ServiceInfoStringTranslator.Translate(result);

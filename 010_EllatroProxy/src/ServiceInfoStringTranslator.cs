@@ -20,7 +20,7 @@ namespace Ellatro.Proxy
                 {
                     // The status is copied into a new local ServiceInfo, so the result holds no
                     // reference to the service's info object.
-                    ServiceInfo si = new ServiceInfo { Code = from.ServiceInfo.Code, Description = from.ServiceInfo.Description };
+                    melsalia.nvi.ServiceInfo si = new melsalia.nvi.ServiceInfo { Code = from.ServiceInfo.Code, Description = from.ServiceInfo.Description };
                     result.ServiceInfo = si;
                 }
 
@@ -44,7 +44,7 @@ namespace Ellatro.Proxy
 
                 if (from.ServiceInfo != null)
                 {
-                    ServiceInfo si = new ServiceInfo { Code = from.ServiceInfo.Code, Description = from.ServiceInfo.Description };
+                    melsalia.nvi.ServiceInfo si = new melsalia.nvi.ServiceInfo { Code = from.ServiceInfo.Code, Description = from.ServiceInfo.Description };
                     result.ServiceInfo = si;
                 }
 
@@ -69,7 +69,7 @@ namespace Ellatro.Proxy
 
                 if (from.ServiceInfo != null)
                 {
-                    ServiceInfo si = new ServiceInfo { Code = from.ServiceInfo.Code, Description = from.ServiceInfo.Description };
+                    melsalia.nvi.ServiceInfo si = new melsalia.nvi.ServiceInfo { Code = from.ServiceInfo.Code, Description = from.ServiceInfo.Description };
                     result.ServiceInfo = si;
                 }
 

@@ -15,9 +15,8 @@ namespace Ellatro.Proxy {
            // A null argument yields an empty result object, never null, so callers can read it
            // without a check.
            if(from != null) {
-               // Unlike the long-result translator, Bilgi is copied whatever its Kod, and a null
-               // from.Bilgi throws here.
-               to.Bilgi = new ServisSonucBilgi(){Kod = from.Bilgi.Kod,Aciklama = from.Bilgi.Aciklama};
+               // Unlike the long-result translator, Bilgi is copied whatever its Kod.
+               if(from.Bilgi != null) to.Bilgi = new ServisSonucBilgi(){Kod = from.Bilgi.Kod,Aciklama = from.Bilgi.Aciklama};
                to.Sonuc = from.Sonuc;
            }
            return to;
@@ -27,7 +26,7 @@ namespace Ellatro.Proxy {
            var to = new ServisSonucStringBilgi();
 
            if(from != null) {
-               to.Bilgi = new ServisSonucBilgi(){Kod = from.Bilgi.Kod,Aciklama = from.Bilgi.Aciklama};
+               if(from.Bilgi != null) to.Bilgi = new ServisSonucBilgi(){Kod = from.Bilgi.Kod,Aciklama = from.Bilgi.Aciklama};
                to.Sonuc = from.Sonuc;
            }
            return to;
@@ -37,7 +36,7 @@ namespace Ellatro.Proxy {
            var to = new ServisSonucStringBilgi();
 
            if(from != null) {
-               to.Bilgi = new ServisSonucBilgi(){Kod = from.Bilgi.Kod,Aciklama = from.Bilgi.Aciklama};
+               if(from.Bilgi != null) to.Bilgi = new ServisSonucBilgi(){Kod = from.Bilgi.Kod,Aciklama = from.Bilgi.Aciklama};
                to.Sonuc = from.Sonuc;
            }
            return to;

@@ -15,7 +15,7 @@ namespace Ellatro.Proxy
         /// </summary>
         public static ServiceYapiKullanmaIzni.YambisBilgi20130101 TranslateYkib(Yambis from)
         {
-            return new ServiceYapiKullanmaIzni.YambisBilgi20130101()
+            return from == null ? null : new ServiceYapiKullanmaIzni.YambisBilgi20130101()
             {
                 IslakImza2012OncesiMiTamamlandi = from.IslakImza2012OncesiMiTamamlandi,
                 Resen = from.Resen
@@ -24,7 +24,7 @@ namespace Ellatro.Proxy
 
         public static Yambis TranslateYkib(ServiceYapiKullanmaIzni.YambisBilgi20130101 from)
         {
-            return new Yambis()
+            return from == null ? null : new Yambis()
             {
                 IslakImza2012OncesiMiTamamlandi = from.IslakImza2012OncesiMiTamamlandi,
                 Resen = from.Resen
@@ -37,7 +37,7 @@ namespace Ellatro.Proxy
         /// </summary>
         public static Ellatro.Proxy.ServiceYananYikilan.YambisBilgi20130101 TranslateYanan(Yambis from)
         {
-            return new Ellatro.Proxy.ServiceYananYikilan.YambisBilgi20130101()
+            return from == null ? null : new Ellatro.Proxy.ServiceYananYikilan.YambisBilgi20130101()
             {
                 IslakImza2012OncesiMiTamamlandi = from.IslakImza2012OncesiMiTamamlandi,
                 Resen = from.Resen
@@ -46,7 +46,7 @@ namespace Ellatro.Proxy
 
         public static Yambis TranslateYanan(Ellatro.Proxy.ServiceYananYikilan.YambisBilgi20130101 from)
         {
-            return new Yambis()
+            return from == null ? null : new Yambis()
             {
                 IslakImza2012OncesiMiTamamlandi = from.IslakImza2012OncesiMiTamamlandi,
                 Resen = from.Resen
@@ -59,7 +59,7 @@ namespace Ellatro.Proxy
         /// </summary>
         public static ServiceYapiRuhsat.YambisBilgi20130101 TranslateRuhsat(Yambis from)
         {
-            return new ServiceYapiRuhsat.YambisBilgi20130101()
+            return from == null ? null : new ServiceYapiRuhsat.YambisBilgi20130101()
             {
                 IslakImza2012OncesiMiTamamlandi = from.IslakImza2012OncesiMiTamamlandi,
                 Resen = from.Resen
@@ -68,7 +68,7 @@ namespace Ellatro.Proxy
 
         public static Yambis TranslateRuhsat(ServiceYapiRuhsat.YambisBilgi20130101 from)
         {
-            return new Yambis()
+            return from == null ? null : new Yambis()
             {
                 IslakImza2012OncesiMiTamamlandi = from.IslakImza2012OncesiMiTamamlandi,
                 Resen = from.Resen

@@ -67,7 +67,7 @@ namespace Ellatro.Proxy
                 //ServiceResultOfYapi
                 if (from.ServiceInfo != null)
                 {
-                    ServiceInfo si = new ServiceInfo { Code = from.ServiceInfo.Code, Description = from.ServiceInfo.Description };
+                    melsalia.nvi.ServiceInfo si = new melsalia.nvi.ServiceInfo { Code = from.ServiceInfo.Code, Description = from.ServiceInfo.Description };
                     result.ServiceInfo = si;
                 }
 

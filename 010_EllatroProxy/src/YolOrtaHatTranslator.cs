@@ -20,7 +20,7 @@ namespace Ellatro.Proxy
                 cEllatroYolOrtaHat result = new cEllatroYolOrtaHat();
                 if (from.ServiceInfo != null)
                 {
-                    ServiceInfo si = new ServiceInfo { Code = from.ServiceInfo.Code, Description = from.ServiceInfo.Description };
+                    melsalia.nvi.ServiceInfo si = new melsalia.nvi.ServiceInfo { Code = from.ServiceInfo.Code, Description = from.ServiceInfo.Description };
                     result.ServiceInfo = si;
                 }
 
@@ -78,7 +78,7 @@ namespace Ellatro.Proxy
                 cEllatroYolOrtaHat result = new cEllatroYolOrtaHat();
                 if (from.ServiceInfo != null)
                 {
-                    ServiceInfo si = new ServiceInfo { Code = from.ServiceInfo.Code, Description = from.ServiceInfo.Description };
+                    melsalia.nvi.ServiceInfo si = new melsalia.nvi.ServiceInfo { Code = from.ServiceInfo.Code, Description = from.ServiceInfo.Description };
                     result.ServiceInfo = si;
                 }
 
@@ -245,7 +245,7 @@ namespace Ellatro.Proxy
 
                 if (from.ServiceInfo != null)
                 {
-                    ServiceInfo si = new ServiceInfo { Code = from.ServiceInfo.Code, Description = from.ServiceInfo.Description };
+                    melsalia.nvi.ServiceInfo si = new melsalia.nvi.ServiceInfo { Code = from.ServiceInfo.Code, Description = from.ServiceInfo.Description };
 
                     result.ServiceInfo = si;
                 }
@@ -382,7 +382,7 @@ namespace Ellatro.Proxy
 
                 if (from.ServiceInfo != null)
                 {
-                    ServiceInfo si = new ServiceInfo { Code = from.ServiceInfo.Code, Description = from.ServiceInfo.Description };
+                    melsalia.nvi.ServiceInfo si = new melsalia.nvi.ServiceInfo { Code = from.ServiceInfo.Code, Description = from.ServiceInfo.Description };
                     result.ServiceInfo = si;
                 }
 

@@ -19,7 +19,7 @@ namespace Ellatro.Proxy
                 cEllatroYol result = new cEllatroYol();
                 if (from.ServiceInfo != null)
                 {
-                    ServiceInfo si = new ServiceInfo { Code = from.ServiceInfo.Code, Description = from.ServiceInfo.Description };
+                    melsalia.nvi.ServiceInfo si = new melsalia.nvi.ServiceInfo { Code = from.ServiceInfo.Code, Description = from.ServiceInfo.Description };
                     result.ServiceInfo = si;
                 }
 
@@ -80,7 +80,7 @@ namespace Ellatro.Proxy
             // The centre line must be present; the overload it calls dereferences it directly.
             result.YolOrtaHat = YolOrtaHatTranslator.Translate(from.YolOrtaHat);
             // TIP is cast straight to the enum; any number maps, even one with no named member.
-            result.YolTipValues = (YolTip)(from.TIP);
+            result.YolTipValues = (ServicesMahalliBilesen.YolTip)(from.TIP);
 
             return result;
         }
@@ -113,7 +113,7 @@ namespace Ellatro.Proxy
 
                 if (from.ServiceInfo != null)
                 {
-                    ServiceInfo si = new ServiceInfo { Code = from.ServiceInfo.Code, Description = from.ServiceInfo.Description };
+                    melsalia.nvi.ServiceInfo si = new melsalia.nvi.ServiceInfo { Code = from.ServiceInfo.Code, Description = from.ServiceInfo.Description };
 
                     result.ServiceInfo = si;
                 }

@@ -252,10 +252,12 @@ namespace SELNOZO.Modules.BBolum
                 return remaining + number.ToString();
             }
 
-            // With no trailing digits, remaining is the whole string here.
-            byte[] bytes = Encoding.ASCII.GetBytes(remaining);
+            // With no trailing digits, remaining is the whole string here; step 0 keeps it.
+            if (incrment == 0)
+                return remaining;
+            byte[] bytes = Encoding.UTF8.GetBytes(remaining);
 
-            // Only a last byte from 65 to 89 is stepped, always by one. The increment is not used
+            // Only a last byte from 65 to 89 is stepped, always by one. Any other step is not used
             // on this path.
             if (bytes[bytes.Length - 1] >= 65 && bytes[bytes.Length - 1] < 90)
             {
@@ -273,7 +275,7 @@ namespace SELNOZO.Modules.BBolum
                     bytes[bytes.Length - 1] = 82;
                 }
 
-                return Encoding.ASCII.GetString(bytes);
+                return Encoding.UTF8.GetString(bytes);
             }
 
             // Any other last character gets the increment appended, e.g. "x" with step 2 gives

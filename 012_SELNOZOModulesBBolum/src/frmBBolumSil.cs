@@ -31,7 +31,7 @@ namespace SELNOZO.Modules.BBolum
         }
         /// <summary>
         /// Shows each row as its visible column values joined by "/", e.g. "5" and "A" give "5/A".
-        /// TrimEnd removes the trailing separator and also any slashes that end the last value.
+        /// The trailing separator is removed; slashes ending the last value stay.
         /// </summary>
         internal void Initialize(BDataRowCollection collection, string[] visibleColumns)
         {
@@ -44,7 +44,7 @@ namespace SELNOZO.Modules.BBolum
                     str += ara.GetValue(s) + "/";
                 }
                 
-                    str = str.TrimEnd('/');
+                    str = str.Length > 0 ? str.Remove(str.Length - 1) : str;
 
                     lstItems.Items.Add(new BBolumListBoxItem(str, ara));
             }

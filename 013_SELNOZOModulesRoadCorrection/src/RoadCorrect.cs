@@ -96,11 +96,10 @@ namespace SELNOZO.Modules.RoadCorrection
 					int relatedRoadMiddleId = -1;
 					
 					// Each step appends the piece whose start or end touches the current piece's
-					// last vertex. A piece touching by its end is appended in its stored order,
-					// not reversed.
+					// last vertex, turned so that it starts there.
 					do
 					{
-						retEx = this.GetRelated(retEx.P[retEx.P.Num - 1].C, yrhTab, roadObjId ,usedRoadMiddleList, out relatedRoadMiddleId);
+						retEx = this.GetRelated(retEx.P[retEx.P.Num - 1].C, yrhTab, roadObjId ,usedRoadMiddleList, out relatedRoadMiddleId, true);
 						
 						if(!retEx.IsEmpty)
 						{
@@ -203,7 +202,7 @@ namespace SELNOZO.Modules.RoadCorrection
 			}
 		}
 		
-		private SylarelObjectEx GetRelated(Coor pCor, ISylarelTable pTable, int pRoadObjId, List<int> pUsedRoadMiddles, out int relatedRoadMiddleId)
+		private SylarelObjectEx GetRelated(Coor pCor, ISylarelTable pTable, int pRoadObjId, List<int> pUsedRoadMiddles, out int relatedRoadMiddleId, bool startsAtPoint)
 		{
 			relatedRoadMiddleId = -1;
 		
@@ -249,6 +248,17 @@ namespace SELNOZO.Modules.RoadCorrection
 								}
 							}
 							
+							// Turned so that it starts at the point (going forwards) or ends there (going backwards).
+							if((Math.Abs(startPnt.Distance(pCor)) < 0.0000001) != startsAtPoint)
+							{
+								PPLineType reversed = new PPLineType();
+								for(int i = currentOrj.P.Num - 1; i >= 0; i--)
+								{
+									reversed.Add(currentOrj.P[i]);
+								}
+								currentOrj.P = reversed;
+							}
+							
 							retVal = currentOrj;
 							relatedRoadMiddleId = Convert.ToInt32(pTable.Current[OBJECTID_COLUMN]);
 							break;
@@ -285,7 +295,7 @@ namespace SELNOZO.Modules.RoadCorrection
 				{
 					// Each step follows the current piece's first vertex to find the piece before
 					// it.
-					currentNetObj = this.GetRelated(currentNetObj.P[0].C, yrhTab, pRoadObjId, roadMiddleIdList, out newRoadMiddleId);
+					currentNetObj = this.GetRelated(currentNetObj.P[0].C, yrhTab, pRoadObjId, roadMiddleIdList, out newRoadMiddleId, false);
 			
 					if(!currentNetObj.IsEmpty)
 					{

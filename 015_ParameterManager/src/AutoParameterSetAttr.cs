@@ -79,7 +79,7 @@ namespace ParameterManager
 								{
 									if ( att.ParamName.Trim() != string.Empty )
 									{
-										string s = Parameters[att.AppName , att.ParamName].ParamValue ;
+										string s = Parameters[att.AppName ?? Parameters.AppName , att.ParamName].ParamValue ;
 										if ( att.SetPropertyName.Trim() != string.Empty)
 										{
 											object o = fi.GetValue( Object );

@@ -343,8 +343,11 @@ namespace ParameterManager
             if (RegisterVersion.Trim() == String.Empty)
                 RegisterVersion = "0";
             string c = GetRegisterVersion(AppName);
-            // True when the stored version sorts before the given one as text. This is a string
-            // comparison, so "10" sorts before "9".
+            // True when the stored version is lower than the given one: as numbers when both are
+            // numbers ("9" before "10"), else as text.
+            double a, b;
+            if (double.TryParse(c, NumberStyles.Float, CultureInfo.InvariantCulture, out a) && double.TryParse(RegisterVersion, NumberStyles.Float, CultureInfo.InvariantCulture, out b))
+                return a < b;
             return (String.Compare(c, RegisterVersion) == -1);
         }
 

@@ -318,7 +318,7 @@ namespace ParameterManager
 		{
 			ParameterService s = GetService();
 			if ( s == null)
-				return string.Empty ;
+				return null ;
 			try
 			{
 				return s.QueryParam(AppName,ParamName) ;

@@ -102,6 +102,7 @@ namespace ParameterManager
                     HistoryDoc.Save(fileTemp);
 
                     File.Copy(fileTemp, XmlHistoryFile.FullName, true);
+                    File.Delete(fileTemp);
                 }
             }
         }
@@ -451,7 +452,7 @@ namespace ParameterManager
         public KeyValueList QueryParams(string AppName, string RegexPattern)
         {
             InParameterFormat formater = new InParameterFormat(this);
-            RegexPattern = removeParamInAppName(AppName, RegexPattern);
+            if (RegexPattern != null) RegexPattern = removeParamInAppName(AppName, RegexPattern);
             XmlNodeList listApp = ParameterDoc.DocumentElement.GetElementsByTagName(AppName);
 
             if (listApp == null || listApp.Count == 0)

@@ -16,7 +16,7 @@ using Sylarel.Interop.ncModule;
 
 namespace SylarelHost
 {
-    public class Host : ISylarel, IDockManager
+    public partial class Host : ISylarel, IDockManager
     {
         class EventRegistration
         {
@@ -39,6 +39,7 @@ namespace SylarelHost
         public List<ISylarelDockForm> Panels { get; private set; }
         public TModuleInfo ModuleInfo { get; private set; }
         public IReadOnlyList<SylarelModuleCommand> Commands { get { return commands; } }
+        public VariableStore Variables { get; } = new VariableStore();
 
         public IDockManager DockManager { get { return this; } }
         public IWin32Window MainWindow { get { return Window; } }
@@ -50,6 +51,10 @@ namespace SylarelHost
         /// </summary>
         public bool Start(string userName, string version, string language)
         {
+            // The database named in the settings is the host's current database.
+            string database = System.Configuration.ConfigurationManager.AppSettings["Database"];
+            if (!string.IsNullOrEmpty(database))
+                Sylarel.Data.Database.Current = new Sylarel.Data.Database(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, database), System.Configuration.ConfigurationManager.AppSettings["CoordinateSystem"]);
             IntPtr init = IntPtr.Zero, close = IntPtr.Zero;
             IntPtr unknown = Marshal.GetIUnknownForObject(this);
             if (!Sylarel.Interop.Main.EXTPROCS34(ref init, ref close, unknown) || init == IntPtr.Zero)
@@ -93,6 +98,11 @@ namespace SylarelHost
             commands.Add(command);
         }
 
+        public T GetInterfaceByName<T>() where T : class
+        {
+            return (this as T) ?? (Variables as T);
+        }
+
         /// <summary>Raises an event with an ANSI text argument: each registration's before, then its after.</summary>
         public void RaiseEvent(SylarelEventType type, string argument)
         {
@@ -117,6 +127,7 @@ namespace SylarelHost
         public CommandResult? Execute(string line)
         {
             string text = line.Trim();
+            if (SetView(text)) return CommandResult.Success;
             SylarelModuleCommand command = commands.FirstOrDefault(c => text.StartsWith(c.Name, StringComparison.OrdinalIgnoreCase));
             if (command == null) return null;
             return command.Execute(text);

@@ -11,7 +11,7 @@ namespace SylarelHost
         [STAThread]
         static int Main(string[] args)
         {
-            var host = new Host(Console.Out);
+            var host = new Host(Console.Out) { Input = Console.In };
             if (!host.Start(Environment.UserName, "1.0", "tr-TR")) return 1;
             host.Window.Show();
             var reader = new Thread(() =>

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using melsalia.nvi;
 using Sylarel.Data;
 using Sylarel.Data.Filtering;
-using Sylarel.Data.ParameterService;
 using Sylarel.Interop.Data;
 using DataColumnVersion = Sylarel.Interop.Data.DataColumnVersion;
 
@@ -79,7 +78,7 @@ namespace Ellatro.Data.YapiBelgeleri
             item.YenilemeRuhsatTarih = dr["YKIB_RUHSAT_YENILEME_TRH"].BringDate();
             item.YenidenRuhsatTarih = dr["YKIB_YENIDEN_RUHSAT_TRH"].BringDate();
             item.TadilatRuhsatTarih = dr["YKIB_TADILAT_RUHSAT_TRH"].BringDate();
-            Belge.YapiKullanmaIzin = item;
+            ((YapiKullanmaIzinModelBilgi)Belge).YapiKullanmaIzin = item;
             return true;
         }
 

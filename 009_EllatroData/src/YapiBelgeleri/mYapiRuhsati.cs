@@ -7,7 +7,6 @@ using System.Globalization;
 
 using Sylarel.Data;
 using Sylarel.Data.Filtering;
-using Ellatro.Data.Yapidenetim;
 
 
 using melsalia.nvi;

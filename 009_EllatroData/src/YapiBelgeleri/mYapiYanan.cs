@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Sylarel.Data.Filtering;
+using melsalia.nvi;
 
 namespace Ellatro.Data.YapiBelgeleri
 {

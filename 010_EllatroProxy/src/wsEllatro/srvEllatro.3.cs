@@ -12,7 +12,7 @@ namespace Ellatro.Proxy.wsEllatro {
         /// parameter changes the XML that is sent. The SOAP action URI and both namespaces must
         /// stay exactly as the service publishes them.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://geo-vendor.example/EllatroService/ParselNumaratajEkle", RequestNamespace="http://geo-vendor.example/EllatroService", ResponseNamespace="http://geo-vendor.example/EllatroService", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://sylarel.com/EllatroService/ParselNumaratajEkle", RequestNamespace="http://sylarel.com/EllatroService", ResponseNamespace="http://sylarel.com/EllatroService", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public melsalia.nvi.ServiceInfoLong ParselNumaratajEkle(melsalia.nvi.cEllatroNumarataj numarataj) {
             // Invoke looks up this method's SOAP metadata by the name string, so the string must
             // equal the C# method name. Renaming the method without changing the string still
@@ -76,7 +76,7 @@ namespace Ellatro.Proxy.wsEllatro {
         /// kimlikNo is a long value type, so it is always written into the request. A zero id is
         /// sent as 0, not left out.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://geo-vendor.example/EllatroService/NumaratajSorgula", RequestNamespace="http://geo-vendor.example/EllatroService", ResponseNamespace="http://geo-vendor.example/EllatroService", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://sylarel.com/EllatroService/NumaratajSorgula", RequestNamespace="http://sylarel.com/EllatroService", ResponseNamespace="http://sylarel.com/EllatroService", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public melsalia.nvi.cEllatroNumarataj NumaratajSorgula(long kimlikNo) {
             object[] results = this.Invoke("NumaratajSorgula", new object[] {
                         kimlikNo});
@@ -107,7 +107,7 @@ namespace Ellatro.Proxy.wsEllatro {
         /// numaratajArsa element in the wrapped request. The parameter may be renamed freely; the
         /// attribute string may not, or the service no longer finds its argument.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://geo-vendor.example/EllatroService/NumaratajArsa", RequestNamespace="http://geo-vendor.example/EllatroService", ResponseNamespace="http://geo-vendor.example/EllatroService", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://sylarel.com/EllatroService/NumaratajArsa", RequestNamespace="http://sylarel.com/EllatroService", ResponseNamespace="http://sylarel.com/EllatroService", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public melsalia.nvi.ServiceInfoString NumaratajArsa([System.Xml.Serialization.XmlElementAttribute("numaratajArsa")] melsalia.nvi.cEllatroNumarataj numaratajArsa1) {
             object[] results = this.Invoke("NumaratajArsa", new object[] {
                         numaratajArsa1});
@@ -133,7 +133,7 @@ namespace Ellatro.Proxy.wsEllatro {
             }
         }
 
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://geo-vendor.example/EllatroService/NumaratajGuncelle", RequestNamespace="http://geo-vendor.example/EllatroService", ResponseNamespace="http://geo-vendor.example/EllatroService", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://sylarel.com/EllatroService/NumaratajGuncelle", RequestNamespace="http://sylarel.com/EllatroService", ResponseNamespace="http://sylarel.com/EllatroService", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public melsalia.nvi.ServiceInfoString NumaratajGuncelle(melsalia.nvi.cEllatroNumarataj numarataj) {
             object[] results = this.Invoke("NumaratajGuncelle", new object[] {
                         numarataj});
@@ -163,7 +163,7 @@ namespace Ellatro.Proxy.wsEllatro {
         /// The whole array goes to the service in one request, in array order. A null or empty
         /// array is passed on without a check here.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://geo-vendor.example/EllatroService/NumaratajOznitelikGuncelle", RequestNamespace="http://geo-vendor.example/EllatroService", ResponseNamespace="http://geo-vendor.example/EllatroService", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://sylarel.com/EllatroService/NumaratajOznitelikGuncelle", RequestNamespace="http://sylarel.com/EllatroService", ResponseNamespace="http://sylarel.com/EllatroService", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public melsalia.nvi.ServiceInfoString NumaratajOznitelikGuncelle(melsalia.nvi.cEllatroNumarataj[] numarataj) {
             object[] results = this.Invoke("NumaratajOznitelikGuncelle", new object[] {
                         numarataj});
@@ -193,7 +193,7 @@ namespace Ellatro.Proxy.wsEllatro {
         /// Whether the delete worked must be read from the returned ServiceInfoString, or from a
         /// SoapException thrown by Invoke. This method inspects neither.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://geo-vendor.example/EllatroService/NumaratajSil", RequestNamespace="http://geo-vendor.example/EllatroService", ResponseNamespace="http://geo-vendor.example/EllatroService", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://sylarel.com/EllatroService/NumaratajSil", RequestNamespace="http://sylarel.com/EllatroService", ResponseNamespace="http://sylarel.com/EllatroService", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public melsalia.nvi.ServiceInfoString NumaratajSil(long kimlikNo) {
             object[] results = this.Invoke("NumaratajSil", new object[] {
                         kimlikNo});
@@ -225,7 +225,7 @@ namespace Ellatro.Proxy.wsEllatro {
         /// the parameter order: numaratajKimlikNoList, yolOrtaHatYonKimlikNoList, then
         /// islemGerekcesi.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://geo-vendor.example/EllatroService/NumaratajYolIliskilendir", RequestNamespace="http://geo-vendor.example/EllatroService", ResponseNamespace="http://geo-vendor.example/EllatroService", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://sylarel.com/EllatroService/NumaratajYolIliskilendir", RequestNamespace="http://sylarel.com/EllatroService", ResponseNamespace="http://sylarel.com/EllatroService", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public melsalia.nvi.ServiceInfoString NumaratajYolIliskilendir(long[] numaratajKimlikNoList, long[] yolOrtaHatYonKimlikNoList, string islemGerekcesi) {
             object[] results = this.Invoke("NumaratajYolIliskilendir", new object[] {
                         numaratajKimlikNoList,
@@ -257,7 +257,7 @@ namespace Ellatro.Proxy.wsEllatro {
             }
         }
 
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://geo-vendor.example/EllatroService/NumaratajTahsis", RequestNamespace="http://geo-vendor.example/EllatroService", ResponseNamespace="http://geo-vendor.example/EllatroService", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://sylarel.com/EllatroService/NumaratajTahsis", RequestNamespace="http://sylarel.com/EllatroService", ResponseNamespace="http://sylarel.com/EllatroService", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public melsalia.nvi.ServiceInfoString NumaratajTahsis(melsalia.nvi.cEllatroNumarataj numarataj) {
             object[] results = this.Invoke("NumaratajTahsis", new object[] {
                         numarataj});
@@ -288,7 +288,7 @@ namespace Ellatro.Proxy.wsEllatro {
         /// ServiceInfoString returned by the other write calls. Result handling written for one of
         /// those does not carry over.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://geo-vendor.example/EllatroService/NumaratajveYapiEkle", RequestNamespace="http://geo-vendor.example/EllatroService", ResponseNamespace="http://geo-vendor.example/EllatroService", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://sylarel.com/EllatroService/NumaratajveYapiEkle", RequestNamespace="http://sylarel.com/EllatroService", ResponseNamespace="http://sylarel.com/EllatroService", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public melsalia.nvi.ServiceInfoLongArray NumaratajveYapiEkle(melsalia.nvi.cEllatroNumarataj numarataj, melsalia.nvi.cEllatroYapi yapi) {
             // numarataj and yapi go in that order. Both are reference types and are sent even when
             // null, with no check here.
@@ -322,7 +322,7 @@ namespace Ellatro.Proxy.wsEllatro {
         /// The result is the EllatroNumaratajArray wrapper type, not a cEllatroNumarataj[]. Like every
         /// other result here, it can come back null.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://geo-vendor.example/EllatroService/NumaratajSorgulaByYapiKimlikNo", RequestNamespace="http://geo-vendor.example/EllatroService", ResponseNamespace="http://geo-vendor.example/EllatroService", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://sylarel.com/EllatroService/NumaratajSorgulaByYapiKimlikNo", RequestNamespace="http://sylarel.com/EllatroService", ResponseNamespace="http://sylarel.com/EllatroService", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public melsalia.nvi.EllatroNumaratajArray NumaratajSorgulaByYapiKimlikNo(long kimlikNo) {
             object[] results = this.Invoke("NumaratajSorgulaByYapiKimlikNo", new object[] {
                         kimlikNo});
@@ -352,7 +352,7 @@ namespace Ellatro.Proxy.wsEllatro {
         /// Returns cEllatroYolOrtaHat, the same type that YolOrtaHatGeometriGuncelle takes, so a
         /// fetched object can be changed and sent back.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://geo-vendor.example/EllatroService/YolOrtaHatSorgula", RequestNamespace="http://geo-vendor.example/EllatroService", ResponseNamespace="http://geo-vendor.example/EllatroService", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://sylarel.com/EllatroService/YolOrtaHatSorgula", RequestNamespace="http://sylarel.com/EllatroService", ResponseNamespace="http://sylarel.com/EllatroService", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public melsalia.nvi.cEllatroYolOrtaHat YolOrtaHatSorgula(long kimlikNo) {
             object[] results = this.Invoke("YolOrtaHatSorgula", new object[] {
                         kimlikNo});
@@ -382,7 +382,7 @@ namespace Ellatro.Proxy.wsEllatro {
         /// The cEllatroYol returned is a new object deserialized from the response, not the instance
         /// passed in. Values the service fills in appear only on the returned object.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://geo-vendor.example/EllatroService/YolOlustur", RequestNamespace="http://geo-vendor.example/EllatroService", ResponseNamespace="http://geo-vendor.example/EllatroService", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://sylarel.com/EllatroService/YolOlustur", RequestNamespace="http://sylarel.com/EllatroService", ResponseNamespace="http://sylarel.com/EllatroService", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public melsalia.nvi.cEllatroYol YolOlustur(melsalia.nvi.cEllatroYol yol) {
             object[] results = this.Invoke("YolOlustur", new object[] {
                         yol});
@@ -408,7 +408,7 @@ namespace Ellatro.Proxy.wsEllatro {
             }
         }
 
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://geo-vendor.example/EllatroService/YolOrtaHatGeometriGuncelle", RequestNamespace="http://geo-vendor.example/EllatroService", ResponseNamespace="http://geo-vendor.example/EllatroService", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://sylarel.com/EllatroService/YolOrtaHatGeometriGuncelle", RequestNamespace="http://sylarel.com/EllatroService", ResponseNamespace="http://sylarel.com/EllatroService", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public melsalia.nvi.ServiceInfoString YolOrtaHatGeometriGuncelle(melsalia.nvi.cEllatroYolOrtaHat yolOrtaHat) {
             object[] results = this.Invoke("YolOrtaHatGeometriGuncelle", new object[] {
                         yolOrtaHat});
@@ -438,7 +438,7 @@ namespace Ellatro.Proxy.wsEllatro {
         /// yolList and islemGerekcesi go in one request. As with the other list calls, no length or
         /// null check is made on this side.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://geo-vendor.example/EllatroService/YolOznitelikGuncelle", RequestNamespace="http://geo-vendor.example/EllatroService", ResponseNamespace="http://geo-vendor.example/EllatroService", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://sylarel.com/EllatroService/YolOznitelikGuncelle", RequestNamespace="http://sylarel.com/EllatroService", ResponseNamespace="http://sylarel.com/EllatroService", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public melsalia.nvi.ServiceInfoString YolOznitelikGuncelle(melsalia.nvi.cEllatroYol[] yolList, string islemGerekcesi) {
             object[] results = this.Invoke("YolOznitelikGuncelle", new object[] {
                         yolList,
@@ -470,7 +470,7 @@ namespace Ellatro.Proxy.wsEllatro {
         /// Same pattern as NumaratajSil: only the id goes in, and the outcome comes back in a
         /// ServiceInfoString or as a thrown SoapException.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://geo-vendor.example/EllatroService/YolSil", RequestNamespace="http://geo-vendor.example/EllatroService", ResponseNamespace="http://geo-vendor.example/EllatroService", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://sylarel.com/EllatroService/YolSil", RequestNamespace="http://sylarel.com/EllatroService", ResponseNamespace="http://sylarel.com/EllatroService", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public melsalia.nvi.ServiceInfoString YolSil(long kimlikNo) {
             object[] results = this.Invoke("YolSil", new object[] {
                         kimlikNo});
@@ -501,7 +501,7 @@ namespace Ellatro.Proxy.wsEllatro {
         /// order in the Invoke array below must match the parameter order: yolKimlikNo,
         /// mahalleKimlikNo, stn.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://geo-vendor.example/EllatroService/YolSTNGuncelle", RequestNamespace="http://geo-vendor.example/EllatroService", ResponseNamespace="http://geo-vendor.example/EllatroService", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://sylarel.com/EllatroService/YolSTNGuncelle", RequestNamespace="http://sylarel.com/EllatroService", ResponseNamespace="http://sylarel.com/EllatroService", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public melsalia.nvi.ServiceInfoString YolSTNGuncelle(long yolKimlikNo, long mahalleKimlikNo, string stn) {
             object[] results = this.Invoke("YolSTNGuncelle", new object[] {
                         yolKimlikNo,
@@ -537,7 +537,7 @@ namespace Ellatro.Proxy.wsEllatro {
         /// A sync call blocks the calling thread until the response or the client Timeout arrives.
         /// For UI threads, the Async overloads below avoid that.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://geo-vendor.example/EllatroService/YolSorgula", RequestNamespace="http://geo-vendor.example/EllatroService", ResponseNamespace="http://geo-vendor.example/EllatroService", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://sylarel.com/EllatroService/YolSorgula", RequestNamespace="http://sylarel.com/EllatroService", ResponseNamespace="http://sylarel.com/EllatroService", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public melsalia.nvi.cEllatroYol YolSorgula(long kimlikNo) {
             object[] results = this.Invoke("YolSorgula", new object[] {
                         kimlikNo});
@@ -567,7 +567,7 @@ namespace Ellatro.Proxy.wsEllatro {
         /// This update returns a YapiBelgeBE rather than a ServiceInfo wrapper. Callers read the
         /// outcome from that object, and a null reply stays null after the cast.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://geo-vendor.example/EllatroService/YapiRuhsatGuncelle", RequestNamespace="http://geo-vendor.example/EllatroService", ResponseNamespace="http://geo-vendor.example/EllatroService", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://sylarel.com/EllatroService/YapiRuhsatGuncelle", RequestNamespace="http://sylarel.com/EllatroService", ResponseNamespace="http://sylarel.com/EllatroService", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public melsalia.nvi.YapiBelgeBE YapiRuhsatGuncelle(melsalia.nvi.YapiBelgeBE ruhsat) {
             object[] results = this.Invoke("YapiRuhsatGuncelle", new object[] {
                         ruhsat});

@@ -44,7 +44,7 @@ namespace Ellatro.Proxy.wsEllatro {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mapvendor.example/EllatroService/YapiRuhsatKaydet", RequestNamespace="http://mapvendor.example/EllatroService", ResponseNamespace="http://mapvendor.example/EllatroService", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://sylarel.com/EllatroService/YapiRuhsatKaydet", RequestNamespace="http://sylarel.com/EllatroService", ResponseNamespace="http://sylarel.com/EllatroService", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public melsalia.nvi.YapiBelgeBE YapiRuhsatKaydet(melsalia.nvi.YapiBelgeBE ruhsat) {
             // Invoke looks up the SOAP method description by this string, not by the C# method it
             // is called from. The string must stay equal to the operation named in the
@@ -86,7 +86,7 @@ namespace Ellatro.Proxy.wsEllatro {
         }
 
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mapvendor.example/EllatroService/YapiRuhsatOku", RequestNamespace="http://mapvendor.example/EllatroService", ResponseNamespace="http://mapvendor.example/EllatroService", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://sylarel.com/EllatroService/YapiRuhsatOku", RequestNamespace="http://sylarel.com/EllatroService", ResponseNamespace="http://sylarel.com/EllatroService", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public melsalia.nvi.YapiBelgeBE YapiRuhsatOku(long bultenNo) {
             // bultenNo is written as an xs:long, so the full 64-bit range travels unchanged.
             object[] results = this.Invoke("YapiRuhsatOku", new object[] {
@@ -116,7 +116,7 @@ namespace Ellatro.Proxy.wsEllatro {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mapvendor.example/EllatroService/YapiRuhsatOnayIptal", RequestNamespace="http://mapvendor.example/EllatroService", ResponseNamespace="http://mapvendor.example/EllatroService", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://sylarel.com/EllatroService/YapiRuhsatOnayIptal", RequestNamespace="http://sylarel.com/EllatroService", ResponseNamespace="http://sylarel.com/EllatroService", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public melsalia.nvi.ServisSonucStringBilgi YapiRuhsatOnayIptal(long bultenNo, melsalia.nvi.YapiBelgeOnayIptalBilgi iptalGerekcesi) {
             // bultenNo comes first and iptalGerekcesi second. Swapping them in this array would
             // mismatch the wrapper element the service expects.
@@ -154,7 +154,7 @@ namespace Ellatro.Proxy.wsEllatro {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mapvendor.example/EllatroService/YapiRuhsatOnayla", RequestNamespace="http://mapvendor.example/EllatroService", ResponseNamespace="http://mapvendor.example/EllatroService", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://sylarel.com/EllatroService/YapiRuhsatOnayla", RequestNamespace="http://sylarel.com/EllatroService", ResponseNamespace="http://sylarel.com/EllatroService", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public melsalia.nvi.ServisSonucLongBilgi YapiRuhsatOnayla(long bultenNo, string ruhsatNo, System.DateTime onayTarihi, System.DateTime gecerlilikTarihi) {
             // The four values are written as child elements in this order, and the service reads
             // them by position within the wrapper. XmlSerializer writes both dates as xs:dateTime,
@@ -198,7 +198,7 @@ namespace Ellatro.Proxy.wsEllatro {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mapvendor.example/EllatroService/YapiRuhsatRaporOku", RequestNamespace="http://mapvendor.example/EllatroService", ResponseNamespace="http://mapvendor.example/EllatroService", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://sylarel.com/EllatroService/YapiRuhsatRaporOku", RequestNamespace="http://sylarel.com/EllatroService", ResponseNamespace="http://sylarel.com/EllatroService", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public melsalia.nvi.ServisSonucByteBilgi YapiRuhsatRaporOku(long bultenNo) {
             // Report reads take only bultenNo and return a ServisSonucByteBilgi. Interpreting its
             // content is left to the caller.
@@ -229,7 +229,7 @@ namespace Ellatro.Proxy.wsEllatro {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mapvendor.example/EllatroService/EskiYapiRuhsatKaydet", RequestNamespace="http://mapvendor.example/EllatroService", ResponseNamespace="http://mapvendor.example/EllatroService", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://sylarel.com/EllatroService/EskiYapiRuhsatKaydet", RequestNamespace="http://sylarel.com/EllatroService", ResponseNamespace="http://sylarel.com/EllatroService", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public melsalia.nvi.YapiBelgeBE EskiYapiRuhsatKaydet(melsalia.nvi.YapiBelgeBE ruhsat) {
             // Sends and returns the same YapiBelgeBE shape as YapiRuhsatKaydet, but as a separate
             // SOAP operation. Which of the two is called decides how the service treats the
@@ -261,7 +261,7 @@ namespace Ellatro.Proxy.wsEllatro {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mapvendor.example/EllatroService/YapiKullanmaIzinGuncelle", RequestNamespace="http://mapvendor.example/EllatroService", ResponseNamespace="http://mapvendor.example/EllatroService", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://sylarel.com/EllatroService/YapiKullanmaIzinGuncelle", RequestNamespace="http://sylarel.com/EllatroService", ResponseNamespace="http://sylarel.com/EllatroService", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public melsalia.nvi.YapiBelgeBE YapiKullanmaIzinGuncelle(melsalia.nvi.YapiBelgeBE belge) {
             // Permit updates take the whole YapiBelgeBE, not single fields. The reply is a new
             // instance, so keep the returned object rather than the one sent.
@@ -292,7 +292,7 @@ namespace Ellatro.Proxy.wsEllatro {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mapvendor.example/EllatroService/YapiKullanmaIzinKaydet", RequestNamespace="http://mapvendor.example/EllatroService", ResponseNamespace="http://mapvendor.example/EllatroService", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://sylarel.com/EllatroService/YapiKullanmaIzinKaydet", RequestNamespace="http://sylarel.com/EllatroService", ResponseNamespace="http://sylarel.com/EllatroService", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public melsalia.nvi.YapiBelgeBE YapiKullanmaIzinKaydet(melsalia.nvi.YapiBelgeBE belge) {
             // The operation string and the SOAP action of the attribute above must be changed
             // together when renaming. Invoke resolves the call through both.
@@ -323,7 +323,7 @@ namespace Ellatro.Proxy.wsEllatro {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mapvendor.example/EllatroService/YapiKullanmaIzinOku", RequestNamespace="http://mapvendor.example/EllatroService", ResponseNamespace="http://mapvendor.example/EllatroService", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://sylarel.com/EllatroService/YapiKullanmaIzinOku", RequestNamespace="http://sylarel.com/EllatroService", ResponseNamespace="http://sylarel.com/EllatroService", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public melsalia.nvi.YapiBelgeBE YapiKullanmaIzinOku(long bultenNo) {
             // Usage-permit reads use the same long bultenNo key as building-permit reads, but hit
             // a separate operation.
@@ -354,7 +354,7 @@ namespace Ellatro.Proxy.wsEllatro {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mapvendor.example/EllatroService/YapiKullanmaIzinOnayIptal", RequestNamespace="http://mapvendor.example/EllatroService", ResponseNamespace="http://mapvendor.example/EllatroService", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://sylarel.com/EllatroService/YapiKullanmaIzinOnayIptal", RequestNamespace="http://sylarel.com/EllatroService", ResponseNamespace="http://sylarel.com/EllatroService", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public melsalia.nvi.ServisSonucStringBilgi YapiKullanmaIzinOnayIptal(long bultenNo, melsalia.nvi.YapiBelgeOnayIptalBilgi iptalGerekcesi) {
             // Mirrors YapiRuhsatOnayIptal: bultenNo first, then the cancellation details, with the
             // same string result type.
@@ -387,7 +387,7 @@ namespace Ellatro.Proxy.wsEllatro {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mapvendor.example/EllatroService/YapiKullanmaIzinOnayla", RequestNamespace="http://mapvendor.example/EllatroService", ResponseNamespace="http://mapvendor.example/EllatroService", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://sylarel.com/EllatroService/YapiKullanmaIzinOnayla", RequestNamespace="http://sylarel.com/EllatroService", ResponseNamespace="http://sylarel.com/EllatroService", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public melsalia.nvi.ServisSonucLongBilgi YapiKullanmaIzinOnayla(long bultenNo, string belgeNo, System.DateTime onayTarihi) {
             // Unlike YapiRuhsatOnayla this sends only one date, so there is no validity date to
             // supply. The same DateTime.Kind rule decides the offset written for onayTarihi.
@@ -424,7 +424,7 @@ namespace Ellatro.Proxy.wsEllatro {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mapvendor.example/EllatroService/YapiKullanmaIzinRaporOku", RequestNamespace="http://mapvendor.example/EllatroService", ResponseNamespace="http://mapvendor.example/EllatroService", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://sylarel.com/EllatroService/YapiKullanmaIzinRaporOku", RequestNamespace="http://sylarel.com/EllatroService", ResponseNamespace="http://sylarel.com/EllatroService", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public melsalia.nvi.ServisSonucByteBilgi YapiKullanmaIzinRaporOku(long bultenNo) {
             // Returns the same ServisSonucByteBilgi type as YapiRuhsatRaporOku, so one handler can
             // serve both report reads.
@@ -455,7 +455,7 @@ namespace Ellatro.Proxy.wsEllatro {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mapvendor.example/EllatroService/EskiYapiKullanmaIzinKaydet", RequestNamespace="http://mapvendor.example/EllatroService", ResponseNamespace="http://mapvendor.example/EllatroService", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://sylarel.com/EllatroService/EskiYapiKullanmaIzinKaydet", RequestNamespace="http://sylarel.com/EllatroService", ResponseNamespace="http://sylarel.com/EllatroService", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public melsalia.nvi.YapiBelgeBE EskiYapiKullanmaIzinKaydet(melsalia.nvi.YapiBelgeBE belge) {
             // Uses the same argument and return types as YapiKullanmaIzinKaydet, but is a distinct
             // operation on the service.
@@ -486,7 +486,7 @@ namespace Ellatro.Proxy.wsEllatro {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mapvendor.example/EllatroService/YananYikilanGuncelle", RequestNamespace="http://mapvendor.example/EllatroService", ResponseNamespace="http://mapvendor.example/EllatroService", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://sylarel.com/EllatroService/YananYikilanGuncelle", RequestNamespace="http://sylarel.com/EllatroService", ResponseNamespace="http://sylarel.com/EllatroService", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public melsalia.nvi.YapiBelgeBE YananYikilanGuncelle(melsalia.nvi.YapiBelgeBE belge) {
             // Burned or demolished records travel in the same YapiBelgeBE type as permits. The
             // operation name alone tells the service which kind of record it is.
@@ -517,7 +517,7 @@ namespace Ellatro.Proxy.wsEllatro {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mapvendor.example/EllatroService/YananYikilanKaydet", RequestNamespace="http://mapvendor.example/EllatroService", ResponseNamespace="http://mapvendor.example/EllatroService", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://sylarel.com/EllatroService/YananYikilanKaydet", RequestNamespace="http://sylarel.com/EllatroService", ResponseNamespace="http://sylarel.com/EllatroService", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public melsalia.nvi.YapiBelgeBE YananYikilanKaydet(melsalia.nvi.YapiBelgeBE belge) {
             // The returned YapiBelgeBE is a new instance from the reply. Values the service
             // assigns on save exist only there.
@@ -548,7 +548,7 @@ namespace Ellatro.Proxy.wsEllatro {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://mapvendor.example/EllatroService/YananYikilanOku", RequestNamespace="http://mapvendor.example/EllatroService", ResponseNamespace="http://mapvendor.example/EllatroService", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://sylarel.com/EllatroService/YananYikilanOku", RequestNamespace="http://sylarel.com/EllatroService", ResponseNamespace="http://sylarel.com/EllatroService", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public melsalia.nvi.YapiBelgeBE YananYikilanOku(long bultenNo) {
             // Reads a burned or demolished record by the same kind of bultenNo key that permit
             // reads use.

@@ -256,7 +256,7 @@ namespace SELNOZO.Modules.RoadCorrection.GUI
                     bool isDeletedFromDb = false;
                     try
                     {
-                        ELLATRO.EllatroSender.DeleteBBolumFromEllatro(bbolumData.ObjectId);
+                        EllatroSender.DeleteBBolumFromEllatro(bbolumData.ObjectId);
                         isDeletedFromEllatro = true;
                     }
                     catch (Exception ex)
@@ -422,7 +422,7 @@ namespace SELNOZO.Modules.RoadCorrection.GUI
                     }
                 }
 
-                ELLATRO.EllatroSender.GetPersonsData_Save2DB(idList.ToArray());
+                EllatroSender.GetPersonsData_Save2DB(idList.ToArray());
             }
 
             private static List<BBolumGUIData> FindDeletableSections(List<BBolumGUIData> pBBolumDataList, Table pTable, out List<BBolumGUIData> notValidatedList,long pHandle)

@@ -17,7 +17,7 @@ namespace ParameterManager.FromXMLClass
         {
             lNode = pNode;
             lName = pNode.Attributes["Name"].Value;
-            lForRemove = pNode.Attributes["Remove"] != null && ( pNode.Attributes["Remove"].Value.ToString().Trim() == "true" || pNode.Attributes["Remove"].Value.ToString().Trim() == "1" );
+            lForRemove = pNode.Attributes["Remove"] != null && ( pNode.Attributes["Remove"].Value.ToString().Trim().ToLower() == "true" || pNode.Attributes["Remove"].Value.ToString().Trim() == "1" );
             lShortHelp = pNode.Attributes["ShortHelp"] != null ? pNode.Attributes["ShortHelp"].Value : string.Empty;
             lTypeString = pNode["ParamType"] != null ? pNode["ParamType"].InnerText : string.Empty;
             lDefaultValue = pNode["DefaultValue"] != null ? pNode["DefaultValue"].InnerText : string.Empty;

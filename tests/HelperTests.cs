@@ -1,0 +1,62 @@
+using System;
+using System.IO;
+using melsalia.nvi;
+using Xunit;
+
+namespace Backend.Tests
+{
+    /// <summary>J32: 002's shared rules (Helper, KonfigHelper).</summary>
+    public class HelperTests
+    {
+        [Fact]
+        public void J32_TcNumberCheck()
+        {
+            Assert.True(Helper.IsValidTcNo("10000000146"));
+            Assert.True(Helper.IsValidTcNo("19090909018"));
+            Assert.False(Helper.IsValidTcNo("10000000147"));
+            Assert.False(Helper.IsValidTcNo("1000000014"));
+        }
+
+        [Fact]
+        public void J32_DateReading()
+        {
+            Assert.Equal(new DateTime(2023, 3, 15), ((object)45000.75).BringDate());
+            Assert.Equal(new DateTime(2020, 12, 31), Helper.BringDate("31.12.2020"));
+            Assert.Null(Helper.BringDate("01.01.1700"));
+            Assert.Null(Helper.BringDate(null));
+        }
+
+        [Fact]
+        public void J32_DoorAndRoadTextSplitting()
+        {
+            Assert.Equal(new object[] { "12", "A", "3", "12/A" }, Helper.BelKapiNo("12-A-3"));
+            Assert.Equal(new object[] { "Atatürk", "123" }, Helper.BelYol("Atatürk-123"));
+            Assert.Equal(new object[] { "5", "B" }, Helper.Bel_Kapi("5-B"));
+            Assert.Equal(new object[] { "5-7", "" }, Helper.Bel_Kapi("5-7"));
+            Assert.Equal("1-3,7", Helper.StringtoShortDisplay("7,3,1,2"));
+        }
+
+        [Fact]
+        public void J32_KonfigHelperReadsTheShippedFile()
+        {
+            string old = Helper.AppFolderPath, dir = Path.Combine(Path.GetTempPath(), "J32_" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            try
+            {
+                Helper.AppFolderPath = dir;
+                File.WriteAllText(Path.Combine(dir, "Konfigurasyon.xml"), "<Parameters><Il>");
+                new KonfigHelper();
+                Assert.Null(KonfigHelper.Configuration.Il);
+
+                File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Konfigurasyon.xml"), Path.Combine(dir, "Konfigurasyon.xml"), true);
+                new KonfigHelper();
+                Assert.Equal(new[] { "GEOILLER", "GEOKAPI", "KIMLIK_BBOLUM" }, new[] { KonfigHelper.Configuration.Il, KonfigHelper.Configuration.Bina, KonfigHelper.Configuration.KimlikBBolum });
+            }
+            finally
+            {
+                Helper.AppFolderPath = old;
+                Directory.Delete(dir, true);
+            }
+        }
+    }
+}
