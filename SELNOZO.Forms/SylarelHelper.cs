@@ -82,6 +82,19 @@ namespace SELNOZO.Forms
             return pixels * (view.X2 - view.X1) / width;
         }
 
+        /// <summary>
+        /// The geometry in WGS 84, from its own system or else the host's (that of the current
+        /// database's spatial tables); unchanged when neither is known.
+        /// </summary>
+        public static Geometry ConvertToWGS84(Geometry geometry)
+        {
+            var from = geometry.CoordinateSystem ?? DataHelperFactory.Instance.GetCurrentDB().Tables.Select(t => t.CoordinateSystem).FirstOrDefault(c => c != null);
+            var wgs84 = Sylarel.Topology.CoordinateSystems.CoordinateSystemFactory.CreateFromWkt("GEOGCS[\"WGS 84\",DATUM[\"WGS_1984\",SPHEROID[\"WGS 84\",6378137,298.257223563]],PRIMEM[\"Greenwich\",0],UNIT[\"degree\",0.0174532925199433]]");
+            Geometry result;
+            if (from == null || from.EqualParams(wgs84)) return geometry;
+            return new Sylarel.Topology.CoordinateSystems.ProjectionConverter(from, wgs84).Transform(geometry, out result) ? result : geometry;
+        }
+
         public static void ShowSylarelMessage(NC_MessageType type, string message)
         {
             Host.GetInterfaceByName<ISylarelUtils>().DialogUtils.MessageEx(type, message);

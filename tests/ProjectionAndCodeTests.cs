@@ -16,9 +16,18 @@ namespace Backend.Tests
         {
             var db = new Database(Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".db"), Wkt.Wgs84);
             db.DataHelper.Execute(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "schema.sql")));
+            // The code maps are read once a process, from whichever database comes first: every database holds the same codes.
+            foreach (string sql in Codes)
+                db.DataHelper.Execute(sql);
             db.Reset();
             return db;
         }
+
+        static readonly string[] Codes = {
+            "INSERT INTO KOD_MYAPIDURUM (KOD, ELLATRO_KOD) VALUES (1, 11)", "INSERT INTO KOD_MYAPITIP (KOD, ELLATRO_KOD) VALUES (2, 12)",
+            "INSERT INTO KOD_KAPI_CINSI (KOD, ELLATRO_KOD) VALUES (3, 13)", "INSERT INTO KOD_YOL_TURU (KOD, ELLATRO_KOD) VALUES (4, 14)",
+            "INSERT INTO KOD_MBBOLUMKLLNIMTUR (KOD, ELLATRO_KOD) VALUES (5, 15)", "INSERT INTO KOD_ISITMA (KOD, UAVT_KOD) VALUES (6, 16)",
+            "INSERT INTO KOD_MYAPIOLUSUMYONTEMI (KOD, ELLATRO_KOD) VALUES (7, 17)", "INSERT INTO KOD_MBAGIMSIZBOLUMTIP (KOD, ELLATRO_KOD) VALUES (8, 18)" };
     }
 
     internal static class Wkt
@@ -65,9 +74,6 @@ namespace Backend.Tests
         {
             var d = SchemaDatabase.Create();
             foreach (string sql in new[] {
-                "INSERT INTO KOD_MYAPIDURUM VALUES (1, 11)", "INSERT INTO KOD_MYAPITIP VALUES (2, 12)",
-                "INSERT INTO KOD_KAPI_CINSI VALUES (3, 13)", "INSERT INTO KOD_YOL_TURU VALUES (4, 14)",
-                "INSERT INTO KOD_MBBOLUMKLLNIMTUR VALUES (5, 15)", "INSERT INTO KOD_ISITMA VALUES (6, 16)",
                 "INSERT INTO GEOMAHALLE (OBJECTID, UAVT_KOD) VALUES (1, 500)",
                 "INSERT INTO GEOYOL (OBJECTID, ELLATRO_KOD, YOL_ADI, YOL_TURU_ID) VALUES (1, 100, 'ÇAM', 4)",
                 "INSERT INTO YOLORTAHAT (OBJECTID, ELLATRO_KOD, YOL_ID, GEOMETRY) VALUES (1, 101, 1, 'LINESTRING (29 41, 29.001 41)')",

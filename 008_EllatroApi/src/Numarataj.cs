@@ -1,13 +1,11 @@
 using System;
 using melsalia.nvi;
-using Ellatro.Data.Parametre;
 using Ellatro.Data;
 using Sylarel.Data;
 using Melsalia.Data.MahalliBilesen;
 using SyneVan;
 using Sylarel.Data.Filtering;
 using System.ComponentModel;
-using Ellatro.Data.Tanim;
 
 namespace Ellatro_Api
 {
@@ -51,7 +49,7 @@ namespace Ellatro_Api
             var donus = bcEllatro.NumaratajSorgulaByYapiKimlikNo(kimlikNo);
             if (savetoDb && donus != null && donus.ServiceData != null)
             {
-                bKapi.Save(donus.ServiceData);
+                bKapi.Save(donus);
             }
             return donus;
         }

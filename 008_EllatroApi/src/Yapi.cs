@@ -1,7 +1,6 @@
 using System;
 using melsalia.nvi;
 using Sylarel.Data;
-using Ellatro.Data.Parametre;
 using Ellatro.Data;
 using Ellatro.Proxy;
 using Melsalia.Data.MahalliBilesen;

@@ -3,7 +3,6 @@ using Ellatro.Data;
 using Sylarel.Data;
 using System;
 using melsalia.nvi;
-using Ellatro.Data.Parametre;
 
 namespace Ellatro_Api
 {

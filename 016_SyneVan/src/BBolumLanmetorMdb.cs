@@ -2,6 +2,7 @@ using Sylarel.Data;
 using Sylarel.Data.Filtering;
 using System;
 using System.ComponentModel;
+using melsalia.nvi;
 
 namespace SyneVan
 {

@@ -2,6 +2,7 @@ using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using melsalia.nvi;
+using melsalia.nvi.Reader;
 
 namespace SyneVan
 {

@@ -171,6 +171,8 @@ namespace SyneVan
             }
         }
 
+        internal void CSBMYaz(CsbmBE[] kayit) => CSBMYaz(kayit, null);
+
         public void CSBMYaz(CsbmBE[] kayit, DegisimBilgisiBE deg)
         {
             foreach (CsbmBE p in kayit)
@@ -232,6 +234,8 @@ namespace SyneVan
         {
             mIlceYaz(be, deg);
         }
+
+        internal void MahalleYaz(MahalleBE[] kayit) => MahalleYaz(kayit, null);
 
         public void MahalleYaz(MahalleBE[] kayit, DegisimBilgisiBE deg)
         {

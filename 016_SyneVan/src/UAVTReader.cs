@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using melsalia.nvi;
+using melsalia.nvi.Reader;
 using Sylarel.Data;
 
 namespace SyneVan
@@ -142,6 +143,7 @@ namespace SyneVan
         public CsbmBE[] MahalleyeBagliCsbmListesiSorgulaNew(long mahalleid)
         {
             CsbmBE[] result = lUAVT.MahalleyeBagliCsbmListesiSorgula((int)mahalleid);
+            foreach (CsbmBE c in result ?? new CsbmBE[0]) if (!c.MahalleRef.HasValue) c.MahalleRef = (int)mahalleid;
             if (bc != null && result != null)
                 bc.CSBMYaz(result, null);
             return result;
@@ -167,7 +169,7 @@ namespace SyneVan
                     newRow["UAVT_MAHALLEKOD"] = Item.MahalleRef;
                 // With a type code set, the display name becomes name plus type description. For
                 // example, "Ata" and "Cadde" give "Ata - Cadde".
-                if (Item.Tipi.Kod.HasValue)
+                if (Item.Tipi != null && Item.Tipi.Kod.HasValue)
                     newRow["ORGAD"] = Item.Ad + " - " + Item.Tipi.Aciklama;
                 else
                     newRow["ORGAD"] = Item.Ad;
@@ -224,8 +226,7 @@ namespace SyneVan
         }
 
         /// <summary>
-        /// Each unit becomes one row. BinaRef goes into an Int64 column, and Kod goes into an Int32
-        /// column.
+        /// Each unit becomes one row. BinaRef and Kod go into Int64 columns.
         /// </summary>
         public DataTable BinayaBagliBagimsizBolumListesiSorgula(long BinaId)
         {
@@ -467,7 +468,7 @@ namespace SyneVan
         public static DataTable BinaBE()
         {
             DataTable dt = new DataTable();
-            dt.Columns.Add("UAVT_KOD", Type.GetType("System.Int32"));
+            dt.Columns.Add("UAVT_KOD", Type.GetType("System.Int64"));
             dt.Columns.Add("UAVT_DISKAPINO");
             dt.Columns.Add("UAVT_SITEADI");
             dt.Columns.Add("UAVT_BLOKADI");
@@ -483,7 +484,7 @@ namespace SyneVan
         public static DataTable HaneBE()
         {
             DataTable dt = new DataTable();
-            dt.Columns.Add("UAVT_KOD", Type.GetType("System.Int32"));
+            dt.Columns.Add("UAVT_KOD", Type.GetType("System.Int64"));
             dt.Columns.Add("UAVT_ICKAPINO");
             dt.Columns.Add("UAVT_ADRESNO");
             dt.Columns.Add("UAVT_NITELIK", Type.GetType("System.Int32"));

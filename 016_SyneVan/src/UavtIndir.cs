@@ -37,7 +37,7 @@ namespace SyneVan
         {
             try
             {
-                _currentItem.IlKod = cvPrm.IlKod.Value;
+                _currentItem.IlKod = cvPrm.IlKod ?? 0;
                 var iller = lLanmetorReader.GetIl((object)cvPrm.IlKod);
                 // Items are sorted by code at every level, so the "skip codes lower than the
                 // recorded error" resume logic processes only the items from the failing one
@@ -95,6 +95,7 @@ namespace SyneVan
                     if (cvPrm.chkBucak) _currentItem = BucakYaz(lRowI.Kod.Value);
 
                     if (_currentItem.ErrMsg != null) return _currentItem;
+                    if (cvPrm.Hata != null && lRowI.Kod == cvPrm.Hata.IlceKod) cvPrm.Hata = null;
                 }
             }
             catch (Exception exception)
@@ -130,6 +131,7 @@ namespace SyneVan
                     if (cvPrm.chkKoy) _currentItem = KoyYaz(lRowI.Kod.Value);
 
                     if (_currentItem.ErrMsg != null) return _currentItem;
+                    if (cvPrm.Hata != null && lRowI.Kod == cvPrm.Hata.BucakKod) cvPrm.Hata = null;
                 }
             }
             catch (Exception exception)
@@ -163,6 +165,7 @@ namespace SyneVan
                     if (cvPrm.chkMahalle) _currentItem = MahalleYaz(lRowI.Kod.Value);
 
                     if (_currentItem.ErrMsg != null) return _currentItem;
+                    if (cvPrm.Hata != null && lRowI.Kod == cvPrm.Hata.KoyKod) cvPrm.Hata = null;
                 }
             }
             catch (Exception exception)
@@ -199,6 +202,7 @@ namespace SyneVan
                     if (cvPrm.chkCSBM) _currentItem = CSBMYaz(lRowI.Kod.Value);
 
                     if (_currentItem.ErrMsg != null) return _currentItem;
+                    if (cvPrm.Hata != null && lRowI.Kod == cvPrm.Hata.MahalleKod) cvPrm.Hata = null;
                 }
             }
             catch (Exception exception)
@@ -243,6 +247,7 @@ namespace SyneVan
                     if (cvPrm.chkBina) _currentItem = BinaYaz(lRowI.Kod.Value);
 
                     if (_currentItem.ErrMsg != null) return _currentItem;
+                    if (cvPrm.Hata != null && lRowI.Kod == cvPrm.Hata.CSBMKod) cvPrm.Hata = null;
                 }
             }
             catch (Exception exception)
@@ -278,6 +283,7 @@ namespace SyneVan
                     if (cvPrm.chkHane) _currentItem = HaneYaz(lRowI.Kod.Value);
 
                     if (_currentItem.ErrMsg != null) return _currentItem;
+                    if (cvPrm.Hata != null && lRowI.Kod == cvPrm.Hata.BinaKod) cvPrm.Hata = null;
                 }
             }
             catch (Exception exception)

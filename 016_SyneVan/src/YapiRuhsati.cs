@@ -92,6 +92,7 @@ namespace SyneVan
             DataTable dtCpy = ((DataTable)dtDataSource).Copy();
             if (!dtCpy.Columns.Contains("BELNETMAHALLEID")) dtCpy.Columns.Add("BELNETMAHALLEID");
             ISylarelTable dtBulunamayanlar = dtDataSource.Clone<ISylarelTable>();
+            ((DataTable)dtBulunamayanlar).Columns.Add("BELNETMAHALLEID");
             // rc is the divisor for the progress percentage; with zero rows the loop body never
             // runs, so no division by zero happens.
             int rc = dtCpy.Rows.Count;
@@ -181,9 +182,8 @@ namespace SyneVan
                         }
                         else
                         {
-                            if (chkIlkKapi)
                             {
-                                if (!drSrc.IsNull("KAPI_NO") && drSrc["KAPI_NO"].ToString().Trim().Length > 0)
+                                if (chkIlkKapi && !drSrc.IsNull("KAPI_NO") && drSrc["KAPI_NO"].ToString().Trim().Length > 0)
                                 {
                                     // KAPI_NO is always the last parameter added when present, so
                                     // removing the last list item and cutting the query at "AND
@@ -1134,9 +1134,7 @@ namespace SyneVan
                 pSrc = pSrc.ToUpper(CultureInfo.GetCultureInfo("en-US"));
 
                 string val = xNode.Attributes["Sampas"].Value.ToUpper(CultureInfo.GetCultureInfo("en-US"));
-                // An empty source text matches the first node, because IndexOf of an empty string
-                // returns 0.
-                if (val.IndexOf(pSrc) != -1) return xNode.Attributes["MELSALIA"].Value;
+                if (pSrc.Length > 0 && val.IndexOf(pSrc) != -1) return xNode.Attributes["MELSALIA"].Value;
             }
             return DBNull.Value; 
         }       

@@ -14,19 +14,20 @@ using Sylarel.Topology.Geometries;
 
 namespace Sylarel.Data
 {
-    public class SylarelTable : ISylarelTable
+    /// <summary>A DataTable itself (the code casts tables to DataTable and rows to DataRow).</summary>
+    public class SylarelTable : DataTable, ISylarelTable
     {
         internal readonly Database Db;
         internal readonly TableSchema Schema;
-        readonly RowTable rows;
+        readonly DataTable rows;
         List<SylarelRow> buffer;
         int position = -1;
 
-        internal SylarelTable(Database db, TableSchema schema)
+        internal SylarelTable(Database db, TableSchema schema) : base(schema.Name)
         {
             Db = db;
             Schema = schema;
-            rows = new RowTable(this);
+            rows = this;
             foreach (var c in schema.Columns.List)
                 rows.Columns.Add(c.ColumnName, c.NativeType);
             Criteria = new Criteria();
@@ -34,13 +35,12 @@ namespace Sylarel.Data
             Options = new TableOptions();
         }
 
-        public string TableName { get { return Schema.Name; } }
         public Criteria Criteria { get; private set; }
-        public RowCollection Rows { get; private set; }
+        public new RowCollection Rows { get; private set; }
         public TableOptions Options { get; private set; }
-        public ColumnCollection Columns { get { return Schema.Columns; } }
+        public new ColumnCollection Columns { get { return Schema.Columns; } }
         public bool HasPrimaryKey { get { return Schema.Key.Length > 0; } }
-        public PrimaryKeyInfo PrimaryKey { get { return new PrimaryKeyInfo(Schema.Key); } }
+        public new PrimaryKeyInfo PrimaryKey { get { return new PrimaryKeyInfo(Schema.Key); } }
         public ICoordinateSystem CoordinateSystem { get { return Schema.Geometry != null ? Db.CoordinateSystem : null; } }
         public DataHelper DataHelper { get { return Db.DataHelper; } }
 
@@ -92,10 +92,10 @@ namespace Sylarel.Data
             position = -1;
         }
 
-        public void Reset() { Close(); }
-        public void Clear() { Close(); }
+        public new void Reset() { Close(); }
+        public new void Clear() { Close(); }
 
-        public ISylarelRow NewRow() { return (SylarelRow)rows.NewRow(); }
+        public new ISylarelRow NewRow() { return (SylarelRow)rows.NewRow(); }
 
         public void ImportRow(DataRow row) { rows.ImportRow(row); }
 
@@ -119,7 +119,8 @@ namespace Sylarel.Data
                 else if (r.RowState == DataRowState.Modified)
                 {
                     var cols = rows.Columns.Cast<DataColumn>().Where(c => !Equals(r[c, DataRowVersion.Original], r[c, DataRowVersion.Current])).ToArray();
-                    if (cols.Length == 0) continue;
+                    // A row marked modified with no value changed (SetModified) is written whole.
+                    if (cols.Length == 0) cols = rows.Columns.Cast<DataColumn>().ToArray();
                     foreach (var c in cols) args.Add(r[c]);
                     Execute("UPDATE " + TableName + " SET " + string.Join(",", cols.Select((c, i) => c.ColumnName + "=@p" + i)) + KeyWhere(r, key, args), args);
                 }
@@ -156,7 +157,7 @@ namespace Sylarel.Data
 
         public T Clone<T>() where T : class, ISylarelTable { return Clone() as T; }
 
-        public ISylarelTable Clone()
+        public new ISylarelTable Clone()
         {
             return Schema.Geometry != null ? new SpatialTable(Db, Schema) : new SylarelTable(Db, Schema);
         }
@@ -178,7 +179,11 @@ namespace Sylarel.Data
                 rows.Columns.Add(c.ColumnName, c.NativeType);
         }
 
-        public void Dispose() { Close(); }
+        public new void Dispose() { Close(); }
+
+        protected override DataTable CreateInstance() { return new DataTable(); }
+        protected override Type GetRowType() { return typeof(SylarelRow); }
+        protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new SylarelRow(builder); }
     }
 
     public class SpatialTable : SylarelTable, ISpatialTable
@@ -192,24 +197,18 @@ namespace Sylarel.Data
         internal RowCollection(DataTable table) { this.table = table; }
         public void Add(ISylarelRow row) { table.Rows.Add((DataRow)row); }
         public void Add(DataRow row) { table.Rows.Add(row); }
+        public DataRow Add(object[] values) { return table.Rows.Add(values); }
+        public ISylarelRow this[int index] { get { return (ISylarelRow)table.Rows[index]; } }
         public int Count { get { return table.Rows.Count; } }
         public IEnumerator<ISylarelRow> GetEnumerator() { return table.Rows.Cast<ISylarelRow>().GetEnumerator(); }
         IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
-    }
-
-    class RowTable : DataTable
-    {
-        internal readonly SylarelTable Owner;
-        public RowTable(SylarelTable owner) : base(owner.TableName) { Owner = owner; }
-        protected override Type GetRowType() { return typeof(SylarelRow); }
-        protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new SylarelRow(builder); }
     }
 
     public class SylarelRow : DataRow, ISylarelRow
     {
         internal SylarelRow(DataRowBuilder builder) : base(builder) { }
 
-        SylarelTable Owner { get { return ((RowTable)base.Table).Owner; } }
+        SylarelTable Owner { get { return (SylarelTable)base.Table; } }
         ISylarelTable ISylarelRow.Table { get { return Owner; } }
 
         public new object this[string column]

@@ -70,6 +70,7 @@ namespace Sylarel.Data
     public interface ISylarelRow
     {
         object this[string column] { get; set; }
+        object[] ItemArray { get; set; }
         ISylarelTable Table { get; }
         Geometry Geometry { get; set; }
         void BeginEdit();

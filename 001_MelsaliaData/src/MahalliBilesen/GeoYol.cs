@@ -244,7 +244,8 @@ namespace Melsalia.Data.MahalliBilesen
                 r= mYols.Select(eksis);
                 if (r.Length>0) {
                     // A name and type match gets the registry code written onto the existing link
-                    // row, but retId stays null for this path.
+                    // row.
+                    retId = r[0]["GEOYOL_ID"];
                     r[0]["UAVT_KOD"] = yol.Kod.Value;
                     if (yol.SabitTanitimNumarasi.HasValue)
                         r[0]["TANITIM_NO"] = yol.SabitTanitimNumarasi.Value;

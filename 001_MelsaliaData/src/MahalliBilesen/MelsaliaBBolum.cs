@@ -107,7 +107,7 @@ namespace Melsalia.Data.MahalliBilesen
                     if(hane.DURUM.HasValue)
                         row["ELLATRO_DURUM_ID"] = EllatroKodDonusum.MelsaliaKod(db, "KOD_MBAGIMSIZBOLUMDURUM", hane.DURUM.Value); 
                     if(hane.TIP.HasValue)
-                        row["ELLATRO_TIP_ID"] = EllatroKodDonusum.EllatroKod(db, "KOD_MBAGIMSIZBOLUMTIP", hane.TIP.Value); 
+                        row["ELLATRO_TIP_ID"] = EllatroKodDonusum.MelsaliaKod(db, "KOD_MBAGIMSIZBOLUMTIP", hane.TIP.Value); 
                     row["BULUNDUGU_KAT"] = hane.KATNO;
                     row["TAPUBAGIMSIZKIMLIKNO"] = hane.TAPUBAGIMSIZKIMLIKNO;
                     

@@ -54,7 +54,7 @@ namespace Melsalia.Data.MahalliBilesen
                     if (l_yapi.OLCEK.HasValue && l_yapi.OLCEK.HasValue)
                         row["OLCEK_ID"] = EllatroKodDonusum.MelsaliaKod(db, "KOD_MYAPIOLCEK", (int)l_yapi.OLCEK.Value );
                     if (l_yapi.OLUSUMYONTEMI.HasValue && l_yapi.OLUSUMYONTEMI.HasValue)
-                        row["OLUSUM_YONTEMI_ID"] = EllatroKodDonusum.EllatroKod(db, "KOD_MYAPIOLUSUMYONTEMI", l_yapi.OLUSUMYONTEMI.Value); 
+                        row["OLUSUM_YONTEMI_ID"] = EllatroKodDonusum.MelsaliaKod(db, "KOD_MYAPIOLUSUMYONTEMI", l_yapi.OLUSUMYONTEMI.Value); 
                     if (l_yapi.PARSELKIMLIKNO.HasValue && l_yapi.PARSELKIMLIKNO.HasValue)
                     {
                         // The parcel link is written only when the parcel row is found, so parcels

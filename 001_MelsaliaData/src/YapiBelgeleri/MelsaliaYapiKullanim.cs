@@ -8,7 +8,7 @@ using Ellatro.Data.YapiBelgeleri;
 
 namespace Melsalia.Data.YapiBelgeleri
 {
-    public class MelsaliaYapiKullanim : Ellatro.Data.YapiBelgeleri.YapiBelgeleri
+    public class MelsaliaYapiKullanim : YapiBelgeleri
     {
         private const string PRIMARY = "YAPI_KULL_IZIN_BELG_ID";
 
@@ -221,7 +221,7 @@ namespace Melsalia.Data.YapiBelgeleri
             new Ellatro.Data.YapiBelgeleri.DetayAtikSu(db).Kaydet(PRIMARY, dr[PRIMARY], Belge.AtikSuList.ToArray());
             new Ellatro.Data.YapiBelgeleri.DetayTesisat(db).Kaydet(PRIMARY, dr[PRIMARY], Belge.TesisatList.ToArray());
             new Ellatro.Data.YapiBelgeleri.DetayOrtak(db).Kaydet(PRIMARY, dr[PRIMARY], Belge.OrtakAlanList.ToArray());
-            new Ellatro.Data.YapiBelgeleri.DetayTasiyiciSistem(db).Kaydet(PRIMARY, dr[PRIMARY], ((BaseBelgeModelBilgi)this.Belge).TasiyiciSistem);
+            new Ellatro.Data.YapiBelgeleri.DetayTasiyiciSistem(db).Kaydet(PRIMARY, dr[PRIMARY], new YapiTeknikOzellik[] { ((BaseBelgeModelBilgi)this.Belge).TasiyiciSistem });
             new Ellatro.Data.YapiBelgeleri.DetayDuvarDolgu(db).Kaydet(PRIMARY, dr[PRIMARY], ((BaseBelgeModelBilgi)this.Belge).DuvarDolguList.ToArray());
             new Ellatro.Data.YapiBelgeleri.DetayDoseme(db).Kaydet(PRIMARY, dr[PRIMARY], Belge.DosemeList.ToArray());
             return true;
@@ -422,7 +422,7 @@ namespace Melsalia.Data.YapiBelgeleri
         }
 
         /// <summary>
-        /// Stores the id from AddIfNotExist for each official in the column for its type, 7 to 11;
+        /// Stores the id from AddIfNotExist for each official in the column for its type, 7 to 10 or 3;
         /// any other type is added but not linked. A later official of the same type overwrites an
         /// earlier one.
         /// </summary>
@@ -453,7 +453,7 @@ namespace Melsalia.Data.YapiBelgeleri
                                 dr["TETKIKEDEN_KODU"] = _id;
                                 dr["YKIB_TETKIK_ED_YETK_TRH"] = Helper.BringDate(item.Tarih);
                                 break;
-                            case 11://Onaylayan
+                            case 3://Onaylayan
                                 dr["ONAYLAYAN_KODU"] = _id;
                                 dr["YKIB_ONAY_YETK_TRH"] = Helper.BringDate(item.Tarih);
                                 break;

@@ -34,7 +34,7 @@ namespace Melsalia.Data.YapiBelgeleri
 
         public override bool BelgeTopic()
         {
-            var RuhsatBilgi = Belge.Ruhsat;
+            var RuhsatBilgi = ((YapiRuhsatModelBilgi)Belge).Ruhsat;
             dr["YR_ONAY_TRH"] = RuhsatBilgi.RuhsatOnayTarih;
             // ONAY is derived from the approval date just written, so it must stay after that
             // assignment. A permit without an approval date is stored as not approved.
@@ -293,10 +293,10 @@ namespace Melsalia.Data.YapiBelgeleri
         /// </summary>
         public bool DetayVerilisAmac()
         {
-            if (Belge.Ruhsat.RuhsatVerilisAmacKod != null)
+            if (((YapiRuhsatModelBilgi)Belge).Ruhsat.RuhsatVerilisAmacKod != null)
             {
                 var itm = new YapiTeknikOzellik();
-                itm.Kod = Belge.Ruhsat.RuhsatVerilisAmacKod;
+                itm.Kod = ((YapiRuhsatModelBilgi)Belge).Ruhsat.RuhsatVerilisAmacKod;
                 var lst = new List<YapiTeknikOzellik>();
                 lst.Add(itm);
                 var dlg = new DetayVerilisAmac(db);
@@ -423,9 +423,9 @@ namespace Melsalia.Data.YapiBelgeleri
 
         public bool SetToprakBilgi()
         {
-            if (Belge.ToprakBilgi != null)
+            if (((YapiRuhsatModelBilgi)Belge).ToprakBilgi != null)
             {
-                var Model = Belge.ToprakBilgi;
+                var Model = ((YapiRuhsatModelBilgi)Belge).ToprakBilgi;
                 // Soil quantities are written only when present. The disposal site is always
                 // written, even when it is empty.
                 if (Model.DolguMiktar.HasValue) dr["YR_DOLGU_MIKT"] = Model.DolguMiktar.Value;
@@ -446,9 +446,9 @@ namespace Melsalia.Data.YapiBelgeleri
         /// </summary>
         public bool SetRuhsatProjeBilgi()
         {
-            if (Belge.ProjeList != null && Belge.ProjeList.Count > 0)
+            if (((YapiRuhsatModelBilgi)Belge).ProjeList != null && ((YapiRuhsatModelBilgi)Belge).ProjeList.Count > 0)
             {
-                var lstProje = Belge.ProjeList;
+                var lstProje = ((YapiRuhsatModelBilgi)Belge).ProjeList;
                 foreach (var proje in lstProje)
                 {
                     if (proje.ProjeOnayKonuKod.Kod.HasValue)
@@ -522,16 +522,16 @@ namespace Melsalia.Data.YapiBelgeleri
         /// </summary>
         public bool SetRuhsatMuhtelifGelir()
         {
-            if (Belge.MuhtelifGelirList != null)
+            if (((YapiRuhsatModelBilgi)Belge).MuhtelifGelirList != null)
             {
-                var lstMuhtelifGelir = Belge.MuhtelifGelirList;
+                var lstMuhtelifGelir = ((YapiRuhsatModelBilgi)Belge).MuhtelifGelirList;
                 foreach (var mg in lstMuhtelifGelir)
                 {
                     if (mg.MuhtelifGelirMahiyetKod.Kod.HasValue)
                     {
                         switch (mg.MuhtelifGelirMahiyetKod.Kod.Value)
                         {
-                            case 1:
+                            case 2:
                                 if (mg.Tutar.HasValue)
                                 {
                                     dr["YR_BINA_INS_HARC_TUTAR"] = mg.Tutar.Value;
@@ -539,7 +539,7 @@ namespace Melsalia.Data.YapiBelgeleri
                                     dr["YR_BINA_INS_HARC_MAKB_NO"] = mg.MakbuzNo;
                                 }
                                 break;
-                            case 2:
+                            case 4:
                                 if (mg.Tutar.HasValue)
                                 {
                                     dr["YR_CEZA_TUTAR"] = mg.Tutar.Value;
@@ -547,7 +547,7 @@ namespace Melsalia.Data.YapiBelgeleri
                                     dr["YR_CEZA_MAKBUZ_NO"] = mg.MakbuzNo;
                                 }
                                 break;
-                            case 3:
+                            case 5:
                                 if (mg.Tutar.HasValue)
                                 {
                                     dr["YR_DIGER_TUTAR"] = mg.Tutar.Value;
@@ -555,7 +555,7 @@ namespace Melsalia.Data.YapiBelgeleri
                                     dr["YR_DIGER_MAKBUZ_NO"] = mg.MakbuzNo;
                                 }
                                 break;
-                            case 4:
+                            case 3:
                                 if (mg.Tutar.HasValue)
                                 {
                                     dr["YR_OTOPARK_BED_TUTAR"] = mg.Tutar.Value;
@@ -563,7 +563,7 @@ namespace Melsalia.Data.YapiBelgeleri
                                     dr["YR_OTOPARK_BED_MAKB_NO"] = mg.MakbuzNo;
                                 }
                                 break;
-                            case 5:
+                            case 1:
                                 if (mg.Tutar.HasValue)
                                 {
                                     dr["YR_YK_HARCI_TUTAR"] = mg.Tutar.Value;
@@ -586,16 +586,16 @@ namespace Melsalia.Data.YapiBelgeleri
         /// </summary>
         public bool SetRuhsatVize()
         {
-            if (Belge.VizeList != null)
+            if (((YapiRuhsatModelBilgi)Belge).VizeList != null)
             {
-                var lstVize = Belge.VizeList;
+                var lstVize = ((YapiRuhsatModelBilgi)Belge).VizeList;
                 foreach (var vz in lstVize)
                 {
                     if (vz.VizeKod.Kod.HasValue)
                     {
                         switch (vz.VizeKod.Kod.Value)
                         {
-                            case 1:
+                            case 4:
                                 if (vz.KontrolTarih.HasValue)
                                 {
                                     dr["YR_VIZE_BODR_KONT_TRH"] = vz.KontrolTarih.BringDate();
@@ -605,7 +605,7 @@ namespace Melsalia.Data.YapiBelgeleri
                                     dr["YR_VIZE_BODR_TEKN_ADSOYAD"] = vz.TeknikEleman;
                                 }
                                 break;
-                            case 2:
+                            case 7:
                                 if (vz.KontrolTarih.HasValue)
                                 {
                                     dr["YR_VIZE_CATI_KONT_TRH"] = vz.KontrolTarih.BringDate();
@@ -615,7 +615,7 @@ namespace Melsalia.Data.YapiBelgeleri
                                     dr["YR_VIZE_CATI_FENMES_AD_SOYAD"] = vz.FenniMesul;
                                 }
                                 break;
-                            case 3:
+                            case 12:
                                 if (vz.KontrolTarih.HasValue)
                                 {
                                     dr["YR_VIZE_ELEKT_KONT_TRH"] = vz.KontrolTarih.BringDate();
@@ -625,7 +625,7 @@ namespace Melsalia.Data.YapiBelgeleri
                                     dr["YR_VIZE_ELEKT_FENMES_AD_SOYAD"] = vz.FenniMesul;
                                 }
                                 break;
-                            case 4:
+                            case 9:
                                 if (vz.KontrolTarih.HasValue)
                                 {
                                     dr["YR_VIZE_ISIYAL_KONT_TRH"] = vz.KontrolTarih.BringDate();
@@ -635,7 +635,7 @@ namespace Melsalia.Data.YapiBelgeleri
                                     dr["YR_VIZE_ISIYAL_FENMES_AD_SOYAD"] = vz.FenniMesul;
                                 }
                                 break;
-                            case 5:
+                            case 10:
                                 if (vz.KontrolTarih.HasValue)
                                 {
                                     dr["YR_VIZE_KAN_KONT_TRH"] = vz.KontrolTarih.BringDate();
@@ -655,7 +655,7 @@ namespace Melsalia.Data.YapiBelgeleri
                                     dr["YR_VIZE_KAT_FENMES_AD_SOYAD"] = vz.FenniMesul;
                                 }
                                 break;
-                            case 7:
+                            case 11:
                                 if (vz.KontrolTarih.HasValue)
                                 {
                                     dr["YR_VIZE_MEKTES_KONT_TRH"] = vz.KontrolTarih.BringDate();
@@ -665,7 +665,7 @@ namespace Melsalia.Data.YapiBelgeleri
                                     dr["YR_VIZE_MEKTES_FENMES_AD_SOYAD"] = vz.FenniMesul;
                                 }
                                 break;
-                            case 8:
+                            case 5:
                                 if (vz.KontrolTarih.HasValue)
                                 {
                                     dr["YR_VIZE_SUBAS_KONT_TRH"] = vz.KontrolTarih.BringDate();
@@ -675,7 +675,7 @@ namespace Melsalia.Data.YapiBelgeleri
                                     dr["YR_VIZE_SUBAS_FENMES_AD_SOYAD"] = vz.FenniMesul;
                                 }
                                 break;
-                            case 9:
+                            case 8:
                                 if (vz.KontrolTarih.HasValue)
                                 {
                                     dr["YR_VIZE_SUYAL_KONT_TRH"] = vz.KontrolTarih.BringDate();
@@ -685,7 +685,7 @@ namespace Melsalia.Data.YapiBelgeleri
                                     dr["YR_VIZE_SUYAL_FENMES_AD_SOYAD"] = vz.FenniMesul;
                                 }
                                 break;
-                            case 10:
+                            case 3:
                                 if (vz.KontrolTarih.HasValue)
                                 {
                                     dr["YR_VIZE_TEMEL_KONT_TRH"] = vz.KontrolTarih.BringDate();
@@ -695,7 +695,7 @@ namespace Melsalia.Data.YapiBelgeleri
                                     dr["YR_VIZE_TEMEL_FENMES_AD_SOYAD"] = vz.FenniMesul;
                                 }
                                 break;
-                            case 11:
+                            case 1:
                                 if (vz.KontrolTarih.HasValue)
                                 {
                                     dr["YR_VIZE_TOPRAK_KONT_TRH"] = vz.KontrolTarih.BringDate();
@@ -705,7 +705,7 @@ namespace Melsalia.Data.YapiBelgeleri
                                     dr["YR_VIZE_TOPR_FENMES_AD_SOYAD"] = vz.FenniMesul;
                                 }
                                 break;
-                            case 12:
+                            case 2:
                                 if (vz.KontrolTarih.HasValue)
                                 {
                                     dr["YR_VIZE_ZEMIN_KONT_TRH"] = vz.KontrolTarih.BringDate();
@@ -777,8 +777,8 @@ namespace Melsalia.Data.YapiBelgeleri
                 Gorevliler();
                 // The construction start date is written only when present, so on an update a
                 // stored date is kept.
-                if (Belge.Ruhsat.InsaatBaslamaTarih.HasValue)
-                    dr["YR_INS_BASLAMA_TRH"] = Belge.Ruhsat.InsaatBaslamaTarih.BringDate();
+                if (((YapiRuhsatModelBilgi)Belge).Ruhsat.InsaatBaslamaTarih.HasValue)
+                    dr["YR_INS_BASLAMA_TRH"] = ((YapiRuhsatModelBilgi)Belge).Ruhsat.InsaatBaslamaTarih.BringDate();
                 SetRuhsatVize();
                 DigerHusus();
                 // The modification time and user are stamped on every save, for both inserts and

@@ -162,10 +162,8 @@ namespace Melsalia.Data.YapiBelgeleri
                 if (yo.YolKotUstKatSayi.HasValue) dr["YAPI_YOL_KOT_UST_KAT_SAYISI"] = yo.YolKotUstKatSayi;
                 if (yo.ToplamKatSayi.HasValue) dr["YAPI_TOP_KAT_SAYISI"] = yo.ToplamKatSayi;
 
-                // The floor count below and above road level is stored a second time in the height
-                // columns, not a height value.
-                if (yo.YolKotAltKatSayi.HasValue) dr["YAPI_YOL_KOT_ALT_KAT_YUK"] = yo.YolKotAltKatSayi;
-                if (yo.YolKotUstKatSayi.HasValue) dr["YAPI_YOL_KOT_UST_KAT_YUK"] = yo.YolKotUstKatSayi;
+                if (yo.YolKotAltYukseklik.HasValue) dr["YAPI_YOL_KOT_ALT_KAT_YUK"] = yo.YolKotAltYukseklik;
+                if (yo.YolKotUstYukseklik.HasValue) dr["YAPI_YOL_KOT_UST_KAT_YUK"] = yo.YolKotUstYukseklik;
                 if (yo.ToplamYukseklik.HasValue) dr["YAPI_TOP_YUK"] = yo.ToplamYukseklik;
                 if (yo.SigortaBedel.HasValue) dr["SIGORTA_BEDELI"] = yo.SigortaBedel;
                 return true;
@@ -175,10 +173,10 @@ namespace Melsalia.Data.YapiBelgeleri
         }
         public override bool DetayYapiTeknikOzellik()
         {
-            // Heating system and heating fuel lists go to the carrier system and wall infill
-            // detail savers under this record's key; either list being null throws here.
-            new Ellatro.Data.YapiBelgeleri.DetayTasiyiciSistem(db).Kaydet(PRIMARY, dr[PRIMARY], Belge.IsitmaSistemList.ToArray());
-            new Ellatro.Data.YapiBelgeleri.DetayDuvarDolgu(db).Kaydet(PRIMARY, dr[PRIMARY], Belge.IsitmaYakitList.ToArray());
+            // The carrier system and wall infill list go to their detail savers under this
+            // record's key; either being null throws here.
+            new Ellatro.Data.YapiBelgeleri.DetayTasiyiciSistem(db).Kaydet(PRIMARY, dr[PRIMARY], new YapiTeknikOzellik[] { Belge.TasiyiciSistem });
+            new Ellatro.Data.YapiBelgeleri.DetayDuvarDolgu(db).Kaydet(PRIMARY, dr[PRIMARY], Belge.DuvarDolguList.ToArray());
             return true;
         }
 

@@ -1,5 +1,6 @@
 // Stand-in for the CAD host's SDK (Sylarel): the host's utility interfaces (dialogs, messages,
 // progress bar) and the namespaces modules import. Not the real SDK; stubs/SylarelHost implements them.
+using System;
 using Sylarel.Interop.Extensions.StringLi;
 
 namespace Sylarel.Interop.Extensions.StringLi
@@ -18,6 +19,16 @@ namespace Sylarel.Interop.Extensions.BDialog
     public interface IDialogUtils
     {
         void MessageEx(NC_MessageType type, string message);
+        ISylarelDialog NewNcDialog();
+    }
+
+    /// <summary>The host's modal dialog; GetRadio keeps the address of its index and writes the choice there when the dialog closes with OK.</summary>
+    public interface ISylarelDialog
+    {
+        void SetCaption(string caption);
+        void SetHeader(string header, string text, int icon);
+        void GetRadio(string label, ref int index, string choices, IntPtr hint);
+        bool ShowModal();
     }
 
     public interface IProgressBar
