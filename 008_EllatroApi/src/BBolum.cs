@@ -51,7 +51,7 @@ namespace Ellatro_Api
             if (bb != null)
             {
                 SyneVan.UavtCriteria ct = new SyneVan.UavtCriteria() { AdresNo = bb.KIMLIKNO.Value };
-                lLanmetorReader.YerlesimYerindeOturanlar(ct);
+                yer = lLanmetorReader.YerlesimYerindeOturanlar(ct);
                 if (yer != null)
                 {
                     if (savetoDb)
@@ -94,8 +94,7 @@ namespace Ellatro_Api
         }
 
         /// <summary>
-        /// The save goes through KullaniciBilgiEllatro.User, not this instance's ProxyUser. An empty
-        /// or null ServiceData saves nothing.
+        /// An empty or null ServiceData saves nothing.
         /// </summary>
         public EllatroBBolumArray SorgulaByYapiKimlikNo(long kimlikNo,bool digerYapi)
         {
@@ -104,7 +103,7 @@ namespace Ellatro_Api
             {
                 if (result != null && result.ServiceData != null && result.ServiceData.Length > 0)
                 {
-                    new MelsaliaBBolum(db, KullaniciBilgiEllatro.User).Save(result.ServiceData,null);
+                    new MelsaliaBBolum(db, ProxyUser).Save(result.ServiceData,null);
                         
                 }
             }
@@ -117,7 +116,7 @@ namespace Ellatro_Api
             {
                 if (result != null && result.ServiceData != null && result.ServiceData.Length > 0)
                 {
-                    new MelsaliaBBolum(db, KullaniciBilgiEllatro.User).Save(result.ServiceData,prog);
+                    new MelsaliaBBolum(db, ProxyUser).Save(result.ServiceData,prog);
                 }
             }
             return result;
@@ -209,7 +208,7 @@ namespace Ellatro_Api
                     lng[index++] = item.KIMLIKNO.Value;
                 }
             }
-            return bcEllatro.BagimsizBolumSil(lng);
+            return bcEllatro.BagimsizBolumSil(lng.Take(index).ToArray());
         }
     }
 }

@@ -49,23 +49,24 @@ namespace Ellatro_Api
                     if (clientProtocol == null)
                     {
                         _UserInfo.AppName = "BelneteVeriAktarimDirekErisim";
-                        _UserInfo.TkgmWsUrl = "http://localhost/tkgmproxyws";
-                        _UserInfo.KpsWsUrl = "http://localhost/kpsproxyws";
-                        _UserInfo.EllatroWsUrl = "http://localhost/maksproxyws";
+                        _UserInfo.TkgmWsUrl = System.Configuration.ConfigurationManager.AppSettings["TkgmWsUrl"] ?? "http://localhost/tkgmproxyws";
+                        _UserInfo.KpsWsUrl = System.Configuration.ConfigurationManager.AppSettings["KpsWsUrl"] ?? "http://localhost/kpsproxyws";
+                        _UserInfo.EllatroWsUrl = System.Configuration.ConfigurationManager.AppSettings["EllatroWsUrl"] ?? "http://localhost/maksproxyws";
                         _UserInfo.YapiMelsaliaUrl = "";
                         _UserInfo.SessionId = "1";
                         _UserInfo.CheckSum = "1907";
                         _UserInfo.SourceType = SourceType.Tarimorman;
-                        Helper.SerializeObject(clientFile, _UserInfo);
+                        Helper.SerializeObject(Path.GetFullPath(clientFile), _UserInfo);
                     }
                     else
                     {
-                        // Service URLs, session and checksum are always the fixed defaults here.
-                        // Only the endpoint, institution credentials and TcNo come from the file.
+                        // Service URLs come from the appSettings of the same names, else the fixed
+                        // defaults; session and checksum are fixed. Only the endpoint, institution
+                        // credentials and TcNo come from the file.
                         _UserInfo.AppName = "BelneteVeriAktarimDirekErisim";
-                        _UserInfo.TkgmWsUrl = "http://localhost/tkgmproxyws";
-                        _UserInfo.KpsWsUrl = "http://localhost/kpsproxyws";
-                        _UserInfo.EllatroWsUrl = "http://localhost/maksproxyws";
+                        _UserInfo.TkgmWsUrl = System.Configuration.ConfigurationManager.AppSettings["TkgmWsUrl"] ?? "http://localhost/tkgmproxyws";
+                        _UserInfo.KpsWsUrl = System.Configuration.ConfigurationManager.AppSettings["KpsWsUrl"] ?? "http://localhost/kpsproxyws";
+                        _UserInfo.EllatroWsUrl = System.Configuration.ConfigurationManager.AppSettings["EllatroWsUrl"] ?? "http://localhost/maksproxyws";
                         _UserInfo.EllatroEndPointUrl = clientProtocol.EllatroEndPointUrl;
                         _UserInfo.YapiMelsaliaUrl = "";
                         _UserInfo.SessionId = "1";

@@ -149,7 +149,7 @@ namespace Ellatro_Api
             {
                 // The registry's current type decides the path, so the local record must already
                 // have a KIMLIKNO; a null query result throws here.
-                NumaratajTip tip = (NumaratajTip)this.Sorgula(nmrt.KIMLIKNO.Value).TIP;
+                NumaratajTip tip = (NumaratajTip)bcEllatro.NumaratajSorgula(nmrt.KIMLIKNO.Value).TIP;
                 switch (tip)
                 {
                     case NumaratajTip.Tahsis:
@@ -278,7 +278,7 @@ namespace Ellatro_Api
                 mYapi donusumYapi = new mYapi(this.db);
                 // The building object id is narrowed to int, so ids above Int32.MaxValue throw
                 // OverflowException.
-                var yapi = donusumYapi.Yapi(Convert.ToInt32(nmrt.Bel_YapiObjectId), this.CriteriaColumnName);
+                var yapi = donusumYapi.Yapi(Convert.ToInt32(nmrt.Bel_YapiObjectId), "OBJECTID");
                 // A result that is not a cEllatroYapi is sent as null.
                 return bcEllatro.NumaratajveYapiEkle(nmrt, yapi as cEllatroYapi);
             }

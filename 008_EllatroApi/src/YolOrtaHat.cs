@@ -76,6 +76,7 @@ namespace Ellatro_Api
                 // are left as they were.
                 if (donus.ServiceInfo.Code == -1)//eğer sileme işlemi başarılıysa
                 {
+                    var bcYon = new YolOrtaHatYon(db, savetoDb, ProxyUser);
                     foreach (var silinen in silinecekler)
                     {
                         this.UpdateEllatroKod(silinen, "YolOrtaHatSil", IslemTip.Sil);
@@ -84,7 +85,7 @@ namespace Ellatro_Api
                         // none keeps a registry code pointing at a deleted line.
                         foreach (var silinenYon in silinen.YolOrtaHatYon)
                         {
-                            this.UpdateEllatroKod(silinenYon, "YolOrtaHatSil", IslemTip.Sil);
+                            bcYon.UpdateEllatroKod(silinenYon, "YolOrtaHatSil", IslemTip.Sil);
                         }
                     }
                 }
