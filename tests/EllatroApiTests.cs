@@ -33,6 +33,16 @@ namespace Backend.Tests
             Relay.Dispose();
             Directory.Delete(Dir, true);
         }
+
+        /// <summary>A stored reply of the operation, as the registry's contract serializes it, past the 500-byte floor.</summary>
+        public void Reply(string op, object result)
+        {
+            using (var w = XmlWriter.Create(Path.Combine(Dir, "Data", op + ".xml")))
+            {
+                w.WriteComment(new string('.', 500));
+                new DataContractSerializer(result.GetType()).WriteObject(w, result);
+            }
+        }
     }
 
     /// <summary>J16-J25: 008 over the relay stand-in, saving into a database made from db/schema.sql.</summary>
@@ -57,7 +67,7 @@ namespace Backend.Tests
         static void ForgetUser() => typeof(KullaniciBilgiEllatro).GetField("_UserInfo", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
 
         /// <summary>The service user as 008 builds it from ClientProtocol.xml in the current folder.</summary>
-        static SourceInformation UserFromClientProtocol()
+        internal static SourceInformation UserFromClientProtocol()
         {
             ForgetUser();
             using (var f = File.Create("ClientProtocol.xml"))
@@ -66,15 +76,7 @@ namespace Backend.Tests
             finally { File.Delete("ClientProtocol.xml"); }
         }
 
-        /// <summary>A stored reply of the operation, as the registry's contract serializes it, past the 500-byte floor.</summary>
-        void Reply(string op, object result)
-        {
-            using (var w = XmlWriter.Create(Path.Combine(relay.Dir, "Data", op + ".xml")))
-            {
-                w.WriteComment(new string('.', 500));
-                new DataContractSerializer(result.GetType()).WriteObject(w, result);
-            }
-        }
+        void Reply(string op, object result) => relay.Reply(op, result);
 
         static Mahalli.ServiceInfo Ok => new Mahalli.ServiceInfo { Code = -1 };
 

@@ -10,7 +10,6 @@ namespace Backend.Tests
     [Collection("host")]
     public class PluginToolTests
     {
-        const string Needs012 = "012 stays out of the build until SELNOZO.Forms.ELLATRO.EllatroSender comes (step 10)";
         readonly HostFixture fixture;
         readonly Database db;
 
@@ -57,7 +56,7 @@ namespace Backend.Tests
             Sql("INSERT INTO PARSEL (OBJECTID, PARSEL, GEO_DURUM, M_STATUS, GEOMETRY) VALUES ({0}, {0}, {1}, {2}, {3})", id, active, status, wkt);
         }
 
-        [Fact(Skip = Needs012)]
+        [Fact]
         public void J3_AddsNumberedUnitsToPickedDoor_LetterStartKept()
         {
             Door(7, 5, "POINT (100 100)");
@@ -65,7 +64,7 @@ namespace Backend.Tests
             Assert.Equal(new[] { "A|dükkan", "B|dükkan", "C|dükkan" }, Column("SELECT IC_KAPI_NO || '|' || ACIKLAMA FROM BBOLUM WHERE KAPI_ID = {0} ORDER BY OBJECTID", 7));
         }
 
-        [Fact(Skip = Needs012)]
+        [Fact]
         public void J3_DoorWithoutBuildingOrCancelledRepeatGetsNoUnits()
         {
             Door(7, 0, "POINT (100 100)");
@@ -76,7 +75,7 @@ namespace Backend.Tests
             Assert.Equal(new[] { "2" }, Column("SELECT IC_KAPI_NO FROM BBOLUM"));
         }
 
-        [Fact(Skip = Needs012)]
+        [Fact]
         public void J4_DeletesTickedUnitsButThoseSentToEllatro()
         {
             Door(7, 5, "POINT (100 100)");

@@ -1,8 +1,9 @@
 // Stand-in for the CAD host program (Sylarel): what the host does for a running tool. Points and
 // polygons are typed ("x y" a line; a polygon's corners until an empty line), drawings and messages
 // are printed, the view extent is set by the typed line "VIEW x1 y1 x2 y2", and each modal window a
-// tool opens is printed and answered from typed lines ("name value" sets an input, a button's text
-// presses it, an empty line presses OK, "cancel" cancels).
+// tool opens is printed and answered from typed lines ("name value" sets an input, ticks grid rows or
+// presses a grid's button cell, a button's or context menu item's text presses it, an empty line
+// presses OK, "cancel" cancels).
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -191,7 +192,11 @@ namespace SylarelHost
                     Output.WriteLine("  {0} = {1}", c.Name, c.Text);
                 else if (c is CheckBox)
                     Output.WriteLine("  {0} = {1} ({2})", c.Name, ((CheckBox)c).Checked, c.Text);
+                else if (c is DataGridView)
+                    Output.WriteLine("  {0}: {1}", c.Name, string.Join(", ", ((DataGridView)c).Rows.Cast<DataGridViewRow>().Select(r => "[" + r.Index + "] " + string.Join(" | ", r.Cells.Cast<DataGridViewCell>().Select(x => x.Value)))));
             }
+            var menu = controls.Where(c => c.ContextMenuStrip != null).SelectMany(c => c.ContextMenuStrip.Items.OfType<ToolStripMenuItem>()).ToList();
+            if (menu.Count > 0) Output.WriteLine("  menu: {0}", string.Join(", ", menu.Select(m => m.Text)));
             Output.WriteLine("  buttons: {0}", string.Join(", ", controls.OfType<Button>().Select(b => b.Text.Replace("&", ""))));
             while (form.Visible && form.DialogResult == DialogResult.None)
             {
@@ -201,6 +206,12 @@ namespace SylarelHost
                     if (form.CancelButton != null) form.CancelButton.PerformClick();
                     else form.DialogResult = DialogResult.Cancel;
                     return;
+                }
+                ToolStripMenuItem item = menu.FirstOrDefault(m => m.Text == line);
+                if (item != null)
+                {
+                    item.PerformClick();
+                    continue;
                 }
                 Button button = controls.OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == line);
                 if (line.Length == 0 || button != null)
@@ -225,6 +236,24 @@ namespace SylarelHost
                         if (checkedList != null) checkedList.SetItemChecked(i, chosen.Contains(i));
                         else list.SetSelected(i, chosen.Contains(i));
                     }
+                }
+                else if (target is DataGridView)
+                {
+                    // "grid 0,2" ticks the first tick column of those rows and unticks the others;
+                    // "grid column 0" presses the button cell of that column in row 0.
+                    var grid = (DataGridView)target;
+                    string[] cell = value.Split(' ');
+                    if (cell.Length == 2 && grid.Columns[cell[0]] is DataGridViewButtonColumn)
+                    {
+                        var args = new DataGridViewCellEventArgs(grid.Columns[cell[0]].Index, int.Parse(cell[1]));
+                        grid.CurrentCell = grid.Rows[args.RowIndex].Cells[args.ColumnIndex];
+                        typeof(DataGridView).GetMethod("OnCellContentClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { args });
+                        continue;
+                    }
+                    var chosen = value.Split(new[] { ',', ' ' }, StringSplitOptions.RemoveEmptyEntries).Select(int.Parse).ToList();
+                    var tick = grid.Columns.OfType<DataGridViewCheckBoxColumn>().First();
+                    foreach (DataGridViewRow r in grid.Rows)
+                        System.ComponentModel.TypeDescriptor.GetProperties(r.DataBoundItem)[tick.DataPropertyName].SetValue(r.DataBoundItem, chosen.Contains(r.Index));
                 }
                 else if (target is NumericUpDown)
                     ((NumericUpDown)target).Value = decimal.Parse(value, CultureInfo.InvariantCulture);

@@ -117,7 +117,6 @@ namespace SELNOZO.Modules.RoadCorrection.GUI
         {
             mainGrid.RefreshDataSource();
             BBolumGUIData.SendAll2Ellatro(BbolumDataList, EntranceRow);
-            // This is skipped when SendAll2Ellatro throws because the entrance could not be sent.
             BBolum2ELLATRO.UpdateBBolumList(EntranceRow.Objectid, BbolumDataList);
             mainGrid.RefreshDataSource();
 
@@ -261,7 +260,7 @@ namespace SELNOZO.Modules.RoadCorrection.GUI
                     }
                     catch (Exception ex)
                     {
-                        Log.Error("DeleteAllFromEllatro veritabanından silinirken hata oluştu.");
+                        Log.Error("DeleteAllFromEllatro ELLATRO'dan silinirken hata oluştu.");
                         Log.ErrorException(ex);
                     }
 
@@ -327,7 +326,7 @@ namespace SELNOZO.Modules.RoadCorrection.GUI
                 string notDbList = string.Empty;
                 if (notDB_DeletedRowList.Count > 0)
                 {
-                    notDbList = "ELLATRO dan silinemeyen kayıtların id bilgileri : ";
+                    notDbList = "ELLATRO dan veya veritabanından silinemeyen kayıtların id bilgileri : ";
                     for (int i = 0; i < notDB_DeletedRowList.Count; i++)
                     {
                         if (i == 0)
@@ -507,10 +506,11 @@ namespace SELNOZO.Modules.RoadCorrection.GUI
                 }
 
                 // This is reached when the user cancels, when Send2Ellatro returns false, or when it
-                // throws. The exception propagates out of the menu handler, and no unit is sent.
+                // throws. The reason is shown, and no unit is sent.
                 if (isEntSendSuccess == false)
                 {
-                    throw new Exception("Kapı ELLATRO'a gönderilemediği için bağımsız bölümler de ELLATRO'a gönderilemeyecektir!");
+                    Shared.ShowMessage(Shared.ErrorTypes.Error, "Kapı ELLATRO'a gönderilemediği için bağımsız bölümler de ELLATRO'a gönderilemeyecektir!", "SendAll2Ellatro");
+                    return;
                 }
 
                 List<long> addList = new List<long>();
