@@ -28,6 +28,7 @@ namespace Backend.Tests
             Assert.Equal(Sylarel.Multilanguage.Localization.Language.MODULENAME_SMALL, panel.Caption);
             Assert.Single(fixture.Host.Commands);
             Assert.Single(SylarelWorkflowManager.OperatorProviders);
+            Assert.Equal(new[] { 1001, 1002, 1003, 1005, 1006, 1007, 1008, 1009, 1010 }, SELNOZO.Forms.ModuleLoader.Instance.ModuleColl.Select(m => m.CommandId));
         }
 
         [Fact]
