@@ -16,22 +16,12 @@ namespace SELNOZO.Forms
 
         public InfoWindow(User_ActionTypes actionType)
         {
-            ActionType = actionType;
             Text = Language.FORM_CAPTION_INFODIALOG;
             StartPosition = FormStartPosition.CenterScreen;
             Size = new System.Drawing.Size(360, 420);
-            var ok = new Button { Text = Language.BUTTON_OK, DialogResult = DialogResult.OK, Name = "btnOk" };
-            var cancel = new Button { Text = Language.BUTTON_CANCEL, DialogResult = DialogResult.Cancel, Name = "btnCancel" };
-            var buttons = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 34, FlowDirection = FlowDirection.RightToLeft };
-            buttons.Controls.Add(cancel);
-            buttons.Controls.Add(ok);
-            AcceptButton = ok;
-            CancelButton = cancel;
             Controls.Add(panel);
-            Controls.Add(buttons);
+            ObjectSelector.AddOkCancel(this);
         }
-
-        public User_ActionTypes ActionType { get; private set; }
 
         public void AddDialog(Table table)
         {

@@ -19,14 +19,20 @@ namespace SELNOZO.Forms
             Text = Language.FORM_CAPTION_OBJECTSELECTOR;
             StartPosition = FormStartPosition.CenterScreen;
             Size = new System.Drawing.Size(360, 320);
+            AddOkCancel(this);
+        }
+
+        /// <summary>Docks OK and Cancel at the bottom of the form, as its accept and cancel buttons.</summary>
+        internal static void AddOkCancel(Form form)
+        {
             var ok = new Button { Text = Language.BUTTON_OK, DialogResult = DialogResult.OK, Name = "btnOk" };
             var cancel = new Button { Text = Language.BUTTON_CANCEL, DialogResult = DialogResult.Cancel, Name = "btnCancel" };
             var buttons = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 34, FlowDirection = FlowDirection.RightToLeft };
             buttons.Controls.Add(cancel);
             buttons.Controls.Add(ok);
-            AcceptButton = ok;
-            CancelButton = cancel;
-            Controls.Add(buttons);
+            form.AcceptButton = ok;
+            form.CancelButton = cancel;
+            form.Controls.Add(buttons);
         }
 
         public void SetItems(BDataRowCollection items, string[] fields, string aliasColumn)

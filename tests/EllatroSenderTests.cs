@@ -4,7 +4,6 @@ using System.IO;
 using System.Xml.Serialization;
 using melsalia.nvi;
 using Sylarel.Data;
-using Sylarel.Interop.NcApi;
 using Xunit;
 using Mahalli = Ellatro.Proxy.ServicesMahalliBilesen;
 
@@ -39,21 +38,6 @@ namespace Backend.Tests
                 db.DataHelper.Execute(sql);
         }
 
-        string Run(int id, string typed)
-        {
-            int start = fixture.Output.GetStringBuilder().Length;
-            fixture.Host.Input = new StringReader(typed);
-            try
-            {
-                Assert.Equal(CommandResult.Success, fixture.Host.Execute("VGA COMMAND " + id));
-            }
-            finally
-            {
-                fixture.Host.Input = TextReader.Null;
-            }
-            return fixture.Output.ToString().Substring(start);
-        }
-
         string Row(string sql) => Convert.ToString(db.DataHelper.ExecuteScalar(sql));
 
         void Unit(int id, string code) =>
@@ -71,7 +55,7 @@ namespace Backend.Tests
             Unit(3, null);
             relay.Reply("BagimsizBolumEkle", Codes(400));
             relay.Reply("BagimsizBolumGuncelle", Codes(401));
-            string printed = Run(1007, "29 41\nmainGrid 0,1\nELLATRO'a Gönder\n\n");
+            string printed = fixture.Run(1007, "29 41\nmainGrid 0,1\nELLATRO'a Gönder\n\n");
             Assert.Contains("400 kaydedildi\n401 kaydedildi", printed.Replace("\r", ""));
             Assert.Equal("1 400 Ekle|2 401 Guncelle|3 - -", Row("SELECT group_concat(OBJECTID || ' ' || ifnull(ELLATRO_KOD, '-') || ' ' || ifnull(USER_ACTIVATE, '-'), '|') FROM BBOLUM"));
         }
@@ -83,7 +67,7 @@ namespace Backend.Tests
             Unit(1, "400");
             Unit(2, "401");
             relay.Reply("BagimsizBolumSil", new Mahalli.ServiceResultOfArrayOfEditResultRecord { ServiceInfo = Ok });
-            Assert.Contains("ELLATRO dan ve veritabanından silinen kayıtların id bilgileri : 1", Run(1007, "29 41\nmainGrid 0\nELLATRO'dan Sil\n\n"));
+            Assert.Contains("ELLATRO dan ve veritabanından silinen kayıtların id bilgileri : 1", fixture.Run(1007, "29 41\nmainGrid 0\nELLATRO'dan Sil\n\n"));
             Assert.Equal("2", Row("SELECT group_concat(OBJECTID) FROM BBOLUM"));
         }
 
@@ -92,7 +76,7 @@ namespace Backend.Tests
         {
             Unit(1, "400");
             relay.Reply("BagimsizBolumSil", new Mahalli.ServiceResultOfArrayOfEditResultRecord { ServiceInfo = new Mahalli.ServiceInfo { Code = 3, Description = "yetkisiz" } });
-            Assert.Contains("Message eMT_Error: ELLATRO dan veya veritabanından silinemeyen kayıtların id bilgileri : 1", Run(1007, "29 41\nmainGrid 0\nELLATRO'dan Sil\n\n"));
+            Assert.Contains("Message eMT_Error: ELLATRO dan veya veritabanından silinemeyen kayıtların id bilgileri : 1", fixture.Run(1007, "29 41\nmainGrid 0\nELLATRO'dan Sil\n\n"));
             Assert.Equal("1", Row("SELECT group_concat(OBJECTID) FROM BBOLUM"));
         }
 
@@ -106,8 +90,8 @@ namespace Backend.Tests
             string file = Path.Combine(relay.Dir, "kps.xml");
             using (var s = File.Create(file)) new XmlSerializer(typeof(KpsProxy.KpsData)).Serialize(s, data);
             using (new KpsProxy.KpsServer(new Uri(ConfigurationManager.AppSettings["KpsWsUrl"]).Port, file))
-                Run(1007, "29 41\nmainGrid 0\nKimlikleri Servisten Al\n\n");
-            Assert.Contains("[0] 10000000146 | ALI |", Run(1007, "29 41\nmainGrid personColumn 0\n\n\n"));
+                fixture.Run(1007, "29 41\nmainGrid 0\nKimlikleri Servisten Al\n\n");
+            Assert.Contains("[0] 10000000146 | ALI |", fixture.Run(1007, "29 41\nmainGrid personColumn 0\n\n\n"));
             Assert.Equal("ALI 9000601 1", Row("SELECT ADI || ' ' || ADRESNO || ' ' || BBOLUM_ID FROM KIMLIK JOIN KIMLIK_BBOLUM USING (KIMLIK_ID)"));
         }
 
@@ -116,7 +100,7 @@ namespace Backend.Tests
         {
             Unit(1, null);
             relay.Reply("BagimsizBolumEkle", Codes(400));
-            Assert.Contains("bağımsız bölümler de ELLATRO'a gönderilemeyecektir!", Run(1007, "29 41\nmainGrid 0\nELLATRO'a Gönder\ncancel\n\n\n"));
+            Assert.Contains("bağımsız bölümler de ELLATRO'a gönderilemeyecektir!", fixture.Run(1007, "29 41\nmainGrid 0\nELLATRO'a Gönder\ncancel\n\n\n"));
             Assert.Equal("-", Row("SELECT ifnull(ELLATRO_KOD, '-') FROM BBOLUM"));
         }
 
@@ -125,7 +109,7 @@ namespace Backend.Tests
         {
             relay.Reply("YapiNumaratajEkle", new Mahalli.ServiceResultOfNullableOflong { ServiceInfo = Ok, ServiceData = 300 });
             relay.Reply("BagimsizBolumEkle", Codes(400, 401));
-            Run(1001, "29 41\ntxtStartValue 1\nnumCount 2\nchkSend2Ellatro 1\n\n\n");
+            fixture.Run(1001, "29 41\ntxtStartValue 1\nnumCount 2\nchkSend2Ellatro 1\n\n\n");
             Assert.Equal("300 NumaratajEkle|1 400|2 401", Row("SELECT (SELECT ELLATRO_KOD || ' ' || USER_ACTIVATE FROM GEOKAPI) || '|' || (SELECT group_concat(IC_KAPI_NO || ' ' || ELLATRO_KOD, '|') FROM BBOLUM)"));
         }
     }

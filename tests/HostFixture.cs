@@ -17,6 +17,22 @@ namespace Backend.Tests
         public StringWriter Output { get; private set; }
         public Host Host { get; private set; }
         public bool Started { get; private set; }
+
+        /// <summary>Runs the tool with the typed lines; returns what the host printed meanwhile.</summary>
+        public string Run(int id, string typed)
+        {
+            int start = Output.GetStringBuilder().Length;
+            Host.Input = new StringReader(typed);
+            try
+            {
+                Assert.Equal(Sylarel.Interop.NcApi.CommandResult.Success, Host.Execute("VGA COMMAND " + id));
+            }
+            finally
+            {
+                Host.Input = TextReader.Null;
+            }
+            return Output.ToString().Substring(start);
+        }
     }
 
     [CollectionDefinition("host")]

@@ -1,7 +1,5 @@
-using System.IO;
 using System.Linq;
 using Sylarel.Data;
-using Sylarel.Interop.NcApi;
 using Xunit;
 
 namespace Backend.Tests
@@ -30,22 +28,6 @@ namespace Backend.Tests
             return db.DataHelper.GetData(sql, args).Rows.Cast<System.Data.DataRow>().Select(r => System.Convert.ToString(r[0])).ToArray();
         }
 
-        /// <summary>Runs the tool with the typed lines; returns what the host printed meanwhile.</summary>
-        string Run(int id, string typed)
-        {
-            int start = fixture.Output.GetStringBuilder().Length;
-            fixture.Host.Input = new StringReader(typed);
-            try
-            {
-                Assert.Equal(CommandResult.Success, fixture.Host.Execute("VGA COMMAND " + id));
-            }
-            finally
-            {
-                fixture.Host.Input = TextReader.Null;
-            }
-            return fixture.Output.ToString().Substring(start);
-        }
-
         void Door(int id, int building, string wkt)
         {
             Sql("INSERT INTO GEOKAPI (OBJECTID, YAPI_ID, GEO_DURUM, GEOMETRY) VALUES ({0}, {1}, 1, {2})", id, building, wkt);
@@ -60,7 +42,7 @@ namespace Backend.Tests
         public void J3_AddsNumberedUnitsToPickedDoor_LetterStartKept()
         {
             Door(7, 5, "POINT (100 100)");
-            Run(1001, "100 100\ntxtStartValue A\nnumCount 3\nACIKLAMA dükkan\n\n");
+            fixture.Run(1001, "100 100\ntxtStartValue A\nnumCount 3\nACIKLAMA dükkan\n\n");
             Assert.Equal(new[] { "A|dükkan", "B|dükkan", "C|dükkan" }, Column("SELECT IC_KAPI_NO || '|' || ACIKLAMA FROM BBOLUM WHERE KAPI_ID = {0} ORDER BY OBJECTID", 7));
         }
 
@@ -70,8 +52,8 @@ namespace Backend.Tests
             Door(7, 0, "POINT (100 100)");
             Door(8, 5, "POINT (200 100)");
             Sql("INSERT INTO BBOLUM (KAPI_ID, IC_KAPI_NO) VALUES (8, '2')");
-            Assert.Contains("bağımsız bölüm eklenemez.", Run(1001, "100 100\n\n"));
-            Assert.Contains("2 Bu değerler tabloda var", Run(1001, "200 100\ntxtStartValue 1\nnumCount 3\n\ncancel\n"));
+            Assert.Contains("bağımsız bölüm eklenemez.", fixture.Run(1001, "100 100\n\n"));
+            Assert.Contains("2 Bu değerler tabloda var", fixture.Run(1001, "200 100\ntxtStartValue 1\nnumCount 3\n\ncancel\n"));
             Assert.Equal(new[] { "2" }, Column("SELECT IC_KAPI_NO FROM BBOLUM"));
         }
 
@@ -81,7 +63,7 @@ namespace Backend.Tests
             Door(7, 5, "POINT (100 100)");
             foreach (var unit in new[] { "1", "12/", "3" })
                 Sql("INSERT INTO BBOLUM (KAPI_ID, IC_KAPI_NO, ELLATRO_KOD) VALUES (7, {0}, {1})", unit, unit == "3" ? 99 : 0);
-            string printed = Run(1002, "100 100\nlstItems 0,2\n\n\n");
+            string printed = fixture.Run(1002, "100 100\nlstItems 0,2\n\n\n");
             Assert.Contains("[1] 12/,", printed);
             Assert.Equal(new[] { "12/", "3" }, Column("SELECT IC_KAPI_NO FROM BBOLUM ORDER BY OBJECTID"));
         }
@@ -94,8 +76,8 @@ namespace Backend.Tests
             Parcel(3, true, null, "POLYGON ((30 0, 40 0, 40 10, 30 10, 30 0))");
             Parcel(4, true, "DELETE", "POLYGON ((30 0, 40 0, 40 10, 30 10, 30 0))");
             const string typed = "5 5\n\n15 -5\n45 -5\n45 15\n15 15\n\nACIKLAMA FK-1\n\n";
-            Run(1005, typed);
-            Run(1005, typed);
+            fixture.Run(1005, typed);
+            fixture.Run(1005, typed);
             Assert.Equal(new[] { "1 2 FK-1", "1 3 FK-1" }, Column("SELECT ESKI_PARSEL_ID || ' ' || YENI_PARSEL_ID || ' ' || ACIKLAMA FROM FEN_KLASORU ORDER BY YENI_PARSEL_ID"));
         }
 
@@ -105,7 +87,7 @@ namespace Backend.Tests
             Parcel(1, false, null, "POLYGON ((0 0, 10 0, 10 10, 0 10, 0 0))");
             foreach (var link in new[] { new[] { 1, 2 }, new[] { 1, 3 }, new[] { 5, 2 } })
                 Sql("INSERT INTO FEN_KLASORU (ESKI_PARSEL_ID, YENI_PARSEL_ID) VALUES ({0}, {1})", link[0], link[1]);
-            Run(1006, "5 5\nlstObjects 0\n\n");
+            fixture.Run(1006, "5 5\nlstObjects 0\n\n");
             Assert.Equal(new[] { "1 3", "5 2" }, Column("SELECT ESKI_PARSEL_ID || ' ' || YENI_PARSEL_ID FROM FEN_KLASORU ORDER BY OBJECTID"));
         }
 
@@ -116,7 +98,7 @@ namespace Backend.Tests
             Sql("INSERT INTO YOLORTAHATYON (OBJECTID, YOLORTAHAT_ID) VALUES (70, 80)");
             foreach (var door in new[] { "POINT (10 5)", "POINT (26 12)", "POINT (2000 5)" })
                 Sql("INSERT INTO GEOKAPI (YOLORTAHATYONKIMLIKID, GEOMETRY) VALUES (70, {0})", door);
-            string[] lines = Run(1008, "").Split('\n').Where(l => l.StartsWith("Draw LINE")).Select(l => l.Substring(l.IndexOf(':') + 2).Trim()).ToArray();
+            string[] lines = fixture.Run(1008, "").Split('\n').Where(l => l.StartsWith("Draw LINE")).Select(l => l.Substring(l.IndexOf(':') + 2).Trim()).ToArray();
             Assert.Equal(new[] { "10 5, 10 0", "26 12, 20 12" }, lines);
         }
 
@@ -127,11 +109,11 @@ namespace Backend.Tests
             Sql("INSERT INTO YOLORTAHAT (OBJECTID, YOL_ID, GEOMETRY) VALUES (1, 9, 'LINESTRING (0 0, 10 0)')");
             Sql("INSERT INTO YOLORTAHAT (OBJECTID, YOL_ID, GEOMETRY) VALUES (2, 9, 'LINESTRING (20 0, 10 0)')");
             Sql("INSERT INTO YOLORTAHAT (OBJECTID, YOL_ID, GEOMETRY) VALUES (3, 9, 'LINESTRING (20 0, 30 0)')");
-            Run(1009, "15 0\n");
+            fixture.Run(1009, "15 0\n");
             Assert.Equal(new[] { "LINESTRING (30 0, 20 0, 20 0, 10 0, 10 0, 0 0)" }, Column("SELECT GEOMETRY FROM GEOYOL"));
 
             Sql("DELETE FROM YOLORTAHAT WHERE OBJECTID = 2");
-            Assert.Contains("Message Error: 3  Objectid li yol orta hatları yola bağlanmamıştır.", Run(1009, "5 0\n"));
+            Assert.Contains("Message Error: 3  Objectid li yol orta hatları yola bağlanmamıştır.", fixture.Run(1009, "5 0\n"));
             Assert.Equal(new[] { "LINESTRING (30 0, 20 0, 20 0, 10 0, 10 0, 0 0)" }, Column("SELECT GEOMETRY FROM GEOYOL"));
         }
     }

@@ -4,7 +4,6 @@ using System.IO;
 using System.Linq;
 using ParameterServer;
 using Sylarel.Data;
-using Sylarel.Interop.NcApi;
 using TkgmProxy;
 using Xunit;
 
@@ -56,21 +55,6 @@ namespace Backend.Tests
             Database.Current = db;
         }
 
-        string Run(string typed)
-        {
-            int start = fixture.Output.GetStringBuilder().Length;
-            fixture.Host.Input = new StringReader(typed);
-            try
-            {
-                Assert.Equal(CommandResult.Success, fixture.Host.Execute("VGA COMMAND 1010"));
-            }
-            finally
-            {
-                fixture.Host.Input = TextReader.Null;
-            }
-            return fixture.Output.ToString().Substring(start);
-        }
-
         string[] Parcels()
         {
             return db.DataHelper.GetData("SELECT ADA || '/' || PARSEL || ' ' || GEOMETRY FROM PARSEL ORDER BY PARSEL").Rows.Cast<System.Data.DataRow>().Select(r => Convert.ToString(r[0])).ToArray();
@@ -79,7 +63,7 @@ namespace Backend.Tests
         [Fact]
         public void J11_ServerModeListsTheParcelsInTheArea()
         {
-            string printed = Run("Veritabanı 1\n\n" + Area + Login);
+            string printed = fixture.Run(1010, "Veritabanı 1\n\n" + Area + Login);
             Assert.Contains("2 tane parsel indirilmiştir.\nAda/Parsel=105/7 FID=parseller.1\nAda/Parsel=105/8 FID=parseller.2", printed);
             Assert.Empty(Parcels());
         }
@@ -87,14 +71,14 @@ namespace Backend.Tests
         [Fact]
         public void J11_LocalModeAlsoWritesTheParcelsIntoParsel()
         {
-            Run("\n" + Area + Login);
+            fixture.Run(1010, "\n" + Area + Login);
             Assert.Equal(new[] { "105/7 POLYGON ((30 40, 30.001 40, 30.001 40.001, 30 40.001, 30 40))", "105/8 POLYGON ((30.001 40, 30.002 40, 30.002 40.001, 30.001 40.001, 30.001 40))" }, Parcels());
         }
 
         [Fact]
         public void J11_AnAreaWithoutParcelsSaysSo()
         {
-            Assert.Contains("İndirilecek parsel bulunamadı.", Run("\n31 41\n31.1 41\n31.1 41.1\n\n" + Login));
+            Assert.Contains("İndirilecek parsel bulunamadı.", fixture.Run(1010, "\n31 41\n31.1 41\n31.1 41.1\n\n" + Login));
             Assert.Empty(Parcels());
         }
     }

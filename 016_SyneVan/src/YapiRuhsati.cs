@@ -92,7 +92,7 @@ namespace SyneVan
             DataTable dtCpy = ((DataTable)dtDataSource).Copy();
             if (!dtCpy.Columns.Contains("BELNETMAHALLEID")) dtCpy.Columns.Add("BELNETMAHALLEID");
             ISylarelTable dtBulunamayanlar = dtDataSource.Clone<ISylarelTable>();
-            ((DataTable)dtBulunamayanlar).Columns.Add("BELNETMAHALLEID");
+            if (!((DataTable)dtBulunamayanlar).Columns.Contains("BELNETMAHALLEID")) ((DataTable)dtBulunamayanlar).Columns.Add("BELNETMAHALLEID");
             // rc is the divisor for the progress percentage; with zero rows the loop body never
             // runs, so no division by zero happens.
             int rc = dtCpy.Rows.Count;

@@ -4,9 +4,7 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Net;
 using System.Reflection;
-using System.Threading;
 using System.Xml;
 using System.Xml.Serialization;
 using Ellatro.Proxy;
@@ -17,9 +15,7 @@ namespace EllatroRelay
 {
     public class Relay : IDisposable
     {
-        const string Soap = "http://schemas.xmlsoap.org/soap/envelope/";
-        readonly HttpListener listener = new HttpListener();
-        readonly Thread worker;
+        readonly Stubs.SoapListener listener;
 
         /// <summary>The address to give as EllatroWsUrl; the client adds srvEllatro.asmx.</summary>
         public string Url { get; private set; }
@@ -29,47 +25,7 @@ namespace EllatroRelay
         {
             Helper.AppFolderPath = folder;
             Url = "http://127.0.0.1:" + port + "/EllatroProxyWs/";
-            listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
-            listener.Start();
-            worker = new Thread(Serve) { IsBackground = true };
-            worker.Start();
-        }
-
-        void Serve()
-        {
-            while (listener.IsListening)
-            {
-                HttpListenerContext ctx;
-                try { ctx = listener.GetContext(); }
-                catch (Exception) { return; }
-                ThreadPool.QueueUserWorkItem(_ => Answer(ctx));
-            }
-        }
-
-        void Answer(HttpListenerContext ctx)
-        {
-            string body;
-            int status = 200;
-            try
-            {
-                var request = new XmlDocument();
-                request.Load(ctx.Request.InputStream);
-                var call = request.GetElementsByTagName("Body", Soap)[0].ChildNodes.OfType<XmlElement>().First();
-                body = Invoke(call, ctx.Request.QueryString);
-            }
-            catch (Exception ex)
-            {
-                if (ex is TargetInvocationException && ex.InnerException != null) ex = ex.InnerException;
-                status = 500;
-                body = "<soap:Fault><faultcode>soap:Server</faultcode><faultstring>" + System.Security.SecurityElement.Escape(ex.Message) + "</faultstring></soap:Fault>";
-            }
-            var bytes = new System.Text.UTF8Encoding(false).GetBytes("<?xml version=\"1.0\" encoding=\"utf-8\"?><soap:Envelope xmlns:soap=\"" + Soap +
-                "\" xmlns:xsi=\"http://www.w3.org/2001/XMLSchema-instance\" xmlns:xsd=\"http://www.w3.org/2001/XMLSchema\"><soap:Body>" + body + "</soap:Body></soap:Envelope>");
-            ctx.Response.StatusCode = status;
-            ctx.Response.ContentType = "text/xml; charset=utf-8";
-            ctx.Response.ContentLength64 = bytes.Length;
-            ctx.Response.OutputStream.Write(bytes, 0, bytes.Length);
-            ctx.Response.Close();
+            listener = new Stubs.SoapListener(port, Invoke);
         }
 
         /// <summary>
@@ -108,7 +64,7 @@ namespace EllatroRelay
 
         public void Dispose()
         {
-            listener.Close();
+            listener.Dispose();
         }
     }
 }

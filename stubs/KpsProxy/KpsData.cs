@@ -38,7 +38,6 @@ namespace KpsProxy
         public BucakBE[] IlceyeBagliBucakListesiGetir(int ilceKod) => Bucaklar.Where(x => x.IlceRef == ilceKod).ToArray();
         public KoyBE[] BucagaBagliKoyListesiSorgula(int bucakKod) => Koyler.Where(x => x.BucakRef == bucakKod).ToArray();
         public MahalleBE[] KoyeBagliMahalleListesiSorgula(long koyKod) => Mahalleler.Where(x => x.KoyRef == koyKod).ToArray();
-        public MahalleBE[] IlceyeBagliMahalleListesiSorgula(int ilceKod) => Mahalleler.Where(x => x.IlceRef == ilceKod).ToArray();
         public CsbmBE[] MahalleyeBagliCsbmListesiSorgula(int mahalleKodu) => Csbmler.Where(x => x.MahalleRef == mahalleKodu).ToArray();
         public BinaBE[] CsbmyeBagliBinaListesiSorgula(int csbmKodu) => Binalar.Where(x => x.CsbmRef == csbmKodu).ToArray();
         public BBolumBE[] BinayaBagliBagimsizBolumListesiSorgula(long binaKodu) => BBolumler.Where(x => x.BinaRef == binaKodu).ToArray();

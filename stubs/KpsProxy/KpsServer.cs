@@ -6,9 +6,7 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Net;
 using System.Reflection;
-using System.Threading;
 using System.Web.Services.Protocols;
 using System.Xml;
 using System.Xml.Serialization;
@@ -18,8 +16,7 @@ namespace KpsProxy
 {
     public class KpsServer : IDisposable
     {
-        const string Soap = "http://schemas.xmlsoap.org/soap/envelope/";
-        readonly HttpListener listener = new HttpListener();
+        readonly Stubs.SoapListener listener;
         readonly KpsData data;
 
         /// <summary>The address to give as KpsWsUrl; the client adds ServiceKPS.asmx.</summary>
@@ -29,45 +26,7 @@ namespace KpsProxy
         {
             data = KpsData.Load(dataFile);
             Url = "http://127.0.0.1:" + port + "/kpsproxyws/";
-            listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
-            listener.Start();
-            new Thread(Serve) { IsBackground = true }.Start();
-        }
-
-        void Serve()
-        {
-            while (listener.IsListening)
-            {
-                HttpListenerContext ctx;
-                try { ctx = listener.GetContext(); }
-                catch (Exception) { return; }
-                ThreadPool.QueueUserWorkItem(_ => Answer(ctx));
-            }
-        }
-
-        void Answer(HttpListenerContext ctx)
-        {
-            string body;
-            int status = 200;
-            try
-            {
-                var request = new XmlDocument();
-                request.Load(ctx.Request.InputStream);
-                body = Invoke(request.GetElementsByTagName("Body", Soap)[0].ChildNodes.OfType<XmlElement>().First());
-            }
-            catch (Exception ex)
-            {
-                if (ex is TargetInvocationException && ex.InnerException != null) ex = ex.InnerException;
-                status = 500;
-                body = "<soap:Fault><faultcode>soap:Server</faultcode><faultstring>" + System.Security.SecurityElement.Escape(ex.Message) + "</faultstring></soap:Fault>";
-            }
-            var bytes = new System.Text.UTF8Encoding(false).GetBytes("<?xml version=\"1.0\" encoding=\"utf-8\"?><soap:Envelope xmlns:soap=\"" + Soap +
-                "\" xmlns:xsi=\"http://www.w3.org/2001/XMLSchema-instance\" xmlns:xsd=\"http://www.w3.org/2001/XMLSchema\"><soap:Body>" + body + "</soap:Body></soap:Envelope>");
-            ctx.Response.StatusCode = status;
-            ctx.Response.ContentType = "text/xml; charset=utf-8";
-            ctx.Response.ContentLength64 = bytes.Length;
-            ctx.Response.OutputStream.Write(bytes, 0, bytes.Length);
-            ctx.Response.Close();
+            listener = new Stubs.SoapListener(port, (call, query) => Invoke(call));
         }
 
         string Invoke(XmlElement call)
@@ -106,7 +65,7 @@ namespace KpsProxy
 
         public void Dispose()
         {
-            listener.Close();
+            listener.Dispose();
         }
     }
 }

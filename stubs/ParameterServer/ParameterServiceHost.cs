@@ -5,11 +5,7 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Reflection;
-using System.Text;
-using System.Threading;
 using System.Xml;
 using ParameterManager;
 
@@ -18,56 +14,19 @@ namespace ParameterServer
     public class ParameterServiceHost : IDisposable
     {
         const string Ns = "http://tempuri.org/";
-        readonly HttpListener listener = new HttpListener();
+        readonly Stubs.SoapListener listener;
         readonly IParameterProvider store;
 
         /// <summary>Starts on 127.0.0.1:port (0 = a free port).</summary>
         public ParameterServiceHost(string parameterFile, int port = 0)
         {
             store = new XMLFileLocalParameterProvider(new FileInfo(parameterFile), null);
-            if (port == 0)
-            {
-                var probe = new TcpListener(IPAddress.Loopback, 0);
-                probe.Start();
-                port = ((IPEndPoint)probe.LocalEndpoint).Port;
-                probe.Stop();
-            }
-            Root = "http://127.0.0.1:" + port + "/";
-            listener.Prefixes.Add(Root);
-            listener.Start();
-            new Thread(Serve) { IsBackground = true }.Start();
+            listener = new Stubs.SoapListener(port, (call, query) =>
+                "<" + call.LocalName + "Response xmlns=\"" + Ns + "\">" + Result(call.LocalName, Invoke(call)) + "</" + call.LocalName + "Response>");
         }
 
         /// <summary>The value for the ParameterServer setting.</summary>
-        public string Root { get; private set; }
-
-        void Serve()
-        {
-            while (listener.IsListening)
-            {
-                HttpListenerContext c;
-                try { c = listener.GetContext(); } catch { return; }
-                string reply;
-                c.Response.StatusCode = 200;
-                try
-                {
-                    var doc = new XmlDocument();
-                    doc.Load(c.Request.InputStream);
-                    XmlElement call = doc.DocumentElement.ChildNodes.OfType<XmlElement>().First(e => e.LocalName == "Body").ChildNodes.OfType<XmlElement>().First();
-                    reply = "<" + call.LocalName + "Response xmlns=\"" + Ns + "\">" + Result(call.LocalName, Invoke(call)) + "</" + call.LocalName + "Response>";
-                }
-                catch (Exception ex)
-                {
-                    Exception e = ex is TargetInvocationException ? ex.InnerException : ex;
-                    c.Response.StatusCode = 500;
-                    reply = "<soap:Fault><faultcode>soap:Server</faultcode><faultstring>" + Esc(e.Message) + "</faultstring></soap:Fault>";
-                }
-                byte[] body = Encoding.UTF8.GetBytes("<?xml version=\"1.0\" encoding=\"utf-8\"?><soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\"><soap:Body>" + reply + "</soap:Body></soap:Envelope>");
-                c.Response.ContentType = "text/xml; charset=utf-8";
-                c.Response.OutputStream.Write(body, 0, body.Length);
-                c.Response.Close();
-            }
-        }
+        public string Root { get { return listener.Root; } }
 
         /// <summary>Calls the store's operation of that name; arguments are matched by name, the key and IP are not the store's.</summary>
         object Invoke(XmlElement call)
@@ -104,7 +63,7 @@ namespace ParameterServer
 
         public void Dispose()
         {
-            listener.Close();
+            listener.Dispose();
         }
     }
 }

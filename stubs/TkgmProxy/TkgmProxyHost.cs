@@ -6,10 +6,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
-using System.Text;
-using System.Threading;
 using System.Xml;
 using System.Xml.Serialization;
 using melsalia.nvi;
@@ -20,8 +16,8 @@ namespace TkgmProxy
 {
     public class TkgmProxyHost : IDisposable
     {
-        const string Ns = "http://tempuri.org/", Soap = "http://schemas.xmlsoap.org/soap/envelope/";
-        readonly HttpListener listener = new HttpListener();
+        const string Ns = "http://tempuri.org/";
+        readonly Stubs.SoapListener listener;
         readonly Tuple<MegsisParsel, Geometry>[] parcels;
 
         /// <summary>Starts on 127.0.0.1:port (0 = a free port).</summary>
@@ -33,49 +29,18 @@ namespace TkgmProxy
                 Geometry g = wkt.Read(f[3]);
                 return Tuple.Create(new MegsisParsel { FID = f[0], ADANO = f[1], PARSELNO = f[2], TkgmGML = Gml(g) }, g);
             }).ToArray();
-            if (port == 0)
-            {
-                var probe = new TcpListener(IPAddress.Loopback, 0);
-                probe.Start();
-                port = ((IPEndPoint)probe.LocalEndpoint).Port;
-                probe.Stop();
-            }
-            Url = "http://127.0.0.1:" + port + "/TkgmProxyWs/";
-            listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
-            listener.Start();
-            new Thread(Serve) { IsBackground = true }.Start();
+            listener = new Stubs.SoapListener(port, Answer);
+            Url = listener.Root + "TkgmProxyWs/";
         }
 
         /// <summary>The value for the TKGM service address (KEOS.TKGM_INTERMADIATE_SERVICE_ADDRESS); the client adds srvTkgm.asmx.</summary>
         public string Url { get; private set; }
 
-        void Serve()
+        string Answer(XmlElement call, System.Collections.Specialized.NameValueCollection query)
         {
-            while (listener.IsListening)
-            {
-                HttpListenerContext c;
-                try { c = listener.GetContext(); } catch { return; }
-                string reply;
-                c.Response.StatusCode = 200;
-                try
-                {
-                    var doc = new XmlDocument();
-                    doc.Load(c.Request.InputStream);
-                    XmlElement call = doc.GetElementsByTagName("Body", Soap)[0].ChildNodes.OfType<XmlElement>().First();
-                    if (call.LocalName != "GetMegsisParseller") throw new InvalidOperationException("Unknown operation " + call.LocalName);
-                    Func<string, string> arg = name => call.ChildNodes.OfType<XmlElement>().Where(e => e.LocalName == name).Select(e => e.InnerText).FirstOrDefault() ?? "";
-                    reply = "<GetMegsisParsellerResponse xmlns=\"" + Ns + "\">" + Result(Find(arg("wkt"), arg("adaNo"), int.Parse(arg("maxCount")))) + "</GetMegsisParsellerResponse>";
-                }
-                catch (Exception e)
-                {
-                    c.Response.StatusCode = 500;
-                    reply = "<soap:Fault><faultcode>soap:Server</faultcode><faultstring>" + System.Security.SecurityElement.Escape(e.Message) + "</faultstring></soap:Fault>";
-                }
-                byte[] body = Encoding.UTF8.GetBytes("<?xml version=\"1.0\" encoding=\"utf-8\"?><soap:Envelope xmlns:soap=\"" + Soap + "\"><soap:Body>" + reply + "</soap:Body></soap:Envelope>");
-                c.Response.ContentType = "text/xml; charset=utf-8";
-                c.Response.OutputStream.Write(body, 0, body.Length);
-                c.Response.Close();
-            }
+            if (call.LocalName != "GetMegsisParseller") throw new InvalidOperationException("Unknown operation " + call.LocalName);
+            Func<string, string> arg = name => call.ChildNodes.OfType<XmlElement>().Where(e => e.LocalName == name).Select(e => e.InnerText).FirstOrDefault() ?? "";
+            return "<GetMegsisParsellerResponse xmlns=\"" + Ns + "\">" + Result(Find(arg("wkt"), arg("adaNo"), int.Parse(arg("maxCount")))) + "</GetMegsisParsellerResponse>";
         }
 
         /// <summary>The parcels intersecting the area, of the block when one is given, at most maxCount when above 0; Code -1 is success.</summary>
@@ -105,7 +70,7 @@ namespace TkgmProxy
 
         public void Dispose()
         {
-            listener.Close();
+            listener.Dispose();
         }
     }
 }
