@@ -10,9 +10,8 @@ using ParameterManager;
 namespace Tkgm.Proxy
 {
     /// <summary>
-    /// The TKGM proxy's service user, built as Ellatro_Api.KullaniciBilgiEllatro builds its user:
-    /// from ClientProtocol.xml when it exists, else from the parameter files and a login, with the
-    /// TKGM service address.
+    /// The TKGM proxy's service user, built as Ellatro_Api.KullaniciBilgiEllatro builds its user
+    /// from the parameter files and a login, with the TKGM service address.
     /// </summary>
     public class KullaniciBilgiTkgm
     {
@@ -26,24 +25,6 @@ namespace Tkgm.Proxy
                 return _UserInfo;
 
             ServerProxyProperty user = new ServerProxyProperty();
-            string clientFile = "ClientProtocol.xml";
-            if (File.Exists(clientFile))
-            {
-                // Fixed service addresses and session, the institution credentials from the file.
-                SourceInformation clientProtocol = Helper.DeserializeObject<SourceInformation>(clientFile);
-                user.AppName = "BelneteVeriAktarimDirekErisim";
-                user.TkgmWsUrl = "http://localhost/tkgmproxyws";
-                user.SessionId = "1";
-                user.CheckSum = "1907";
-                if (clientProtocol != null)
-                {
-                    user.KurumUserName = clientProtocol.KurumUserName;
-                    user.KurumPassWord = clientProtocol.KurumPassWord;
-                    user.TcNo = clientProtocol.TcNo;
-                }
-                return _UserInfo = user;
-            }
-
             user.Ip = Dns.GetHostEntry(Dns.GetHostName()).AddressList.FirstOrDefault(x => x.AddressFamily == AddressFamily.InterNetwork).ToString();
             string lAppName = "SylarelVGA";
             DirectoryInfo lDInfo = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory + @"MODUL\VGA\Parameter");

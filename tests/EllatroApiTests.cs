@@ -34,6 +34,14 @@ namespace Backend.Tests
             Directory.Delete(Dir, true);
         }
 
+        /// <summary>The parameter server stand-in naming the relay and the KPS proxy's address, for the sign-in route.</summary>
+        public ParameterServer.ParameterServiceHost Parameters()
+        {
+            string file = Path.Combine(Dir, "parameters.xml");
+            File.WriteAllText(file, "<Parameters><SylarelVGA><Param pName=\"ONLINE.ELLATRO.LOCALSERVICEURL\" Type=\"string\">" + Relay.Url + "</Param><Param pName=\"ONLINE.KPS.LOCALSERVICEURL\" Type=\"string\">" + ConfigurationManager.AppSettings["KpsWsUrl"] + "</Param></SylarelVGA></Parameters>");
+            return new ParameterServer.ParameterServiceHost(file, new Uri(ConfigurationManager.AppSettings["ParameterServer"]).Port);
+        }
+
         /// <summary>A stored reply of the operation, as the registry's contract serializes it, past the 500-byte floor.</summary>
         public void Reply(string op, object result)
         {
@@ -64,7 +72,7 @@ namespace Backend.Tests
             user = UserFromClientProtocol();
         }
 
-        static void ForgetUser() => typeof(KullaniciBilgiEllatro).GetField("_UserInfo", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+        internal static void ForgetUser() => typeof(KullaniciBilgiEllatro).GetField("_UserInfo", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
 
         /// <summary>The service user as 008 builds it from ClientProtocol.xml in the current folder.</summary>
         internal static SourceInformation UserFromClientProtocol()
@@ -99,11 +107,9 @@ namespace Backend.Tests
         [Fact]
         public void J16_ParameterServerRouteSignsInAndReadsTheServiceAddresses()
         {
-            string file = Path.Combine(relay.Dir, "parameters.xml");
-            File.WriteAllText(file, "<Parameters><SylarelVGA><Param pName=\"ONLINE.ELLATRO.LOCALSERVICEURL\" Type=\"string\">" + relay.Relay.Url + "</Param></SylarelVGA></Parameters>");
             Reply("MahalleSorgula", new Idari.ServiceResultOfMahalle { ServiceData = new Idari.Mahalle { KIMLIKNO = 60001, AD = "KIZILAY" } });
             ForgetUser();
-            using (new ParameterServer.ParameterServiceHost(file, new Uri(ConfigurationManager.AppSettings["ParameterServer"]).Port))
+            using (relay.Parameters())
             {
                 host.Host.Input = new StringReader("txtUserName tester\ntxtPassword Test.1234\n\n\n");
                 SourceInformation b;

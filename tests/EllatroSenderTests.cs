@@ -55,7 +55,15 @@ namespace Backend.Tests
             Unit(3, null);
             relay.Reply("BagimsizBolumEkle", Codes(400));
             relay.Reply("BagimsizBolumGuncelle", Codes(401));
-            string printed = fixture.Run(1007, "29 41\nmainGrid 0,1\nELLATRO'a Gönder\n\n");
+            // the sign-in route: a cancelled sign-in, then the next send asks again
+            EllatroApiTests.ForgetUser();
+            Login.Authentication.Logining.Logout();
+            string printed;
+            using (relay.Parameters())
+            {
+                Assert.Contains("Ellatro Servis Adres parametre sunucuda tanımlanmalıdır", fixture.Run(1007, "29 41\nmainGrid 0,1\nELLATRO'a Gönder\ncancel\ncancel\ncancel\n\n"));
+                printed = fixture.Run(1007, "29 41\nmainGrid 0,1\nELLATRO'a Gönder\ntxtUserName tester\ntxtPassword Test.1234\n\n\n");
+            }
             Assert.Contains("400 kaydedildi\n401 kaydedildi", printed.Replace("\r", ""));
             Assert.Equal("1 400 Ekle|2 401 Guncelle|3 - -", Row("SELECT group_concat(OBJECTID || ' ' || ifnull(ELLATRO_KOD, '-') || ' ' || ifnull(USER_ACTIVATE, '-'), '|') FROM BBOLUM"));
         }

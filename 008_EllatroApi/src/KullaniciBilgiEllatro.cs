@@ -80,10 +80,10 @@ namespace Ellatro_Api
                 }
                 else
                 {
-                    _UserInfo = new SourceInformation();
+                    SourceInformation lUser = new SourceInformation();
                     // Takes the first IPv4 address of the host. If there is none, FirstOrDefault
                     // returns null and ToString throws.
-                    _UserInfo.Ip = Dns.GetHostEntry(Dns.GetHostName()).AddressList.FirstOrDefault(x => x.AddressFamily == AddressFamily.InterNetwork).ToString();
+                    lUser.Ip = Dns.GetHostEntry(Dns.GetHostName()).AddressList.FirstOrDefault(x => x.AddressFamily == AddressFamily.InterNetwork).ToString();
                     string lAppName = "SylarelVGA";
 
                     // The module parameter folder is tried first and the base Parameter folder
@@ -132,7 +132,7 @@ namespace Ellatro_Api
                     }
                     Helper.AppFolderPath = _AppFolderPath;
                     Helper.TextLog(lDInfo.FullName);
-                    _UserInfo.AppName = lAppName;
+                    lUser.AppName = lAppName;
                     bool ReadParameterValues = false;
                     Parameter lProtocol = null;
                     try
@@ -153,45 +153,47 @@ namespace Ellatro_Api
                         }
                     }
 
-                    // A null result from login leaves _UserInfo cached with only Ip and AppName
-                    // set. Later calls return it unchanged and never ask again.
+                    // The user is cached only once signed in with the parameters read; a cancelled
+                    // sign-in or a failed read caches nothing, so the next call asks again.
                     AuthorizationManager.NCAuth.UserDetail lUserDetail = Login.Authentication.Logining.Login(Owner, lAppName);
                     if (lUserDetail != null)
                     {
-                        _UserInfo.IdAuth = lUserDetail.KODU;
-                        _UserInfo.SessionId = lUserDetail.SessionID;
-                        _UserInfo.UserName = lUserDetail.UserName;
+                        lUser.IdAuth = lUserDetail.KODU;
+                        lUser.SessionId = lUserDetail.SessionID;
+                        lUser.UserName = lUserDetail.UserName;
                         Int64 lUserV;
                         // A TcKimlikNo that is not numeric leaves TcNo at its default.
                         if (Int64.TryParse(lUserDetail.TcKimlikNo, out lUserV))
-                            _UserInfo.TcNo = lUserV;
+                            lUser.TcNo = lUserV;
                         if (ReadParameterValues)
                         {
-                            _UserInfo.TkgmWsUrl = lProtocol["KEOS.TKGM_INTERMADIATE_SERVICE_ADDRESS"].ParamValue;
-                            _UserInfo.EllatroWsUrl = lProtocol["ONLINE.ELLATRO.LOCALSERVICEURL"].ParamValue;
-                            _UserInfo.KpsWsUrl = lProtocol["ONLINE.KPS.LOCALSERVICEURL"].ParamValue;
+                            lUser.TkgmWsUrl = lProtocol["KEOS.TKGM_INTERMADIATE_SERVICE_ADDRESS"].ParamValue;
+                            lUser.EllatroWsUrl = lProtocol["ONLINE.ELLATRO.LOCALSERVICEURL"].ParamValue;
+                            lUser.KpsWsUrl = lProtocol["ONLINE.KPS.LOCALSERVICEURL"].ParamValue;
                             string p = lProtocol["ONLINE.ELLATRO.LOCALSERVICEENDPOINTADDRESS"].ParamValue;
                             // An endpoint of two characters or less is ignored, so a blank
                             // parameter never replaces a value already set.
                             if (!string.IsNullOrEmpty(p) && p.Length > 2)
                             {
-                                _UserInfo.EllatroEndPointUrl = p;
+                                lUser.EllatroEndPointUrl = p;
                             }
-                            _UserInfo.YapiMelsaliaUrl = lProtocol["YAPI.BELNETURL"].ParamValue;
-                            _UserInfo.PdfIndir = lProtocol["YAPI.PDF"].GetBoolean();
+                            lUser.YapiMelsaliaUrl = lProtocol["YAPI.BELNETURL"].ParamValue;
+                            lUser.PdfIndir = lProtocol["YAPI.PDF"].GetBoolean();
                             // Falls back to the public registry endpoint when none was configured,
                             // or when the value is shorter than two characters.
-                            if (_UserInfo.EllatroEndPointUrl == null)
+                            if (lUser.EllatroEndPointUrl == null)
                             {
-                                _UserInfo.EllatroEndPointUrl = "https://kpsv2.nvi.gov.tr/";
+                                lUser.EllatroEndPointUrl = "https://kpsv2.nvi.gov.tr/";
                             }
-                            else if (_UserInfo.EllatroEndPointUrl.Length < 2)
+                            else if (lUser.EllatroEndPointUrl.Length < 2)
                             {
-                                _UserInfo.EllatroEndPointUrl = "https://kpsv2.nvi.gov.tr/";
+                                lUser.EllatroEndPointUrl = "https://kpsv2.nvi.gov.tr/";
                             }
+                            _UserInfo = lUser;
                         }
 
                     }
+                    return lUser;
                 }
             }
 

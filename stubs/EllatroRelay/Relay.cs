@@ -16,6 +16,7 @@ namespace EllatroRelay
     public class Relay : IDisposable
     {
         readonly Stubs.SoapListener listener;
+        readonly string folder;
 
         /// <summary>The address to give as EllatroWsUrl; the client adds srvEllatro.asmx.</summary>
         public string Url { get; private set; }
@@ -23,7 +24,7 @@ namespace EllatroRelay
         /// <summary>Starts listening on 127.0.0.1:port; replies come from folder\Data.</summary>
         public Relay(int port, string folder)
         {
-            Helper.AppFolderPath = folder;
+            this.folder = folder;
             Url = "http://127.0.0.1:" + port + "/EllatroProxyWs/";
             listener = new Stubs.SoapListener(port, Invoke);
         }
@@ -52,6 +53,7 @@ namespace EllatroRelay
                 result = typeof(Relay).Assembly.GetName().Version.ToString();
             else
             {
+                Helper.AppFolderPath = folder; // TaklitEllatro reads its replies from here; a sign-in in the same process moves it
                 var source = new SourceInformation { SourceType = SourceType.NVI, SessionId = query["Session"], Ip = query["ip"], UserName = query["uname"], CheckSum = query["chksm"], EllatroEndPointUrl = query["endpoint"] };
                 var target = typeof(TaklitEllatro).GetMethod(op, ps.Select(p => p.ParameterType).ToArray());
                 result = target.Invoke(new TaklitEllatro(source), args);
