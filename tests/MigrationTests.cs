@@ -1,5 +1,7 @@
 using System;
+using System.IO;
 using System.Reflection;
+using melsalia.nvi;
 using Sylarel.Data;
 using SyneVan;
 using Xunit;
@@ -52,9 +54,18 @@ namespace Backend.Tests
                 "INSERT INTO RUH_INSAAT_NEVI VALUES ('1', 'KONUT');" +
                 "INSERT INTO RUH_YAPI_RUHSAT_BAGIMSIZ VALUES ('R-1', '2010-05-04 00:00:00', '1', 120.5, '4', '1');" +
                 "INSERT INTO RUH_YAPI_RUHSAT (RUHSAT_NO, RUHSAT_TARIHI, MAHALLE_KODU, ADA, PARSEL, KAPI_NO, PARSEL_KULLANMA_AMACI, YENI_YAPI, TADILAT, YAPI_SAHIP_KODU, DUZENLEYEN_YETKILI_KODU) " +
-                "VALUES ('R-1', '2010-05-04 00:00:00', 5, '101', '7', '12/3', 'Konut', 'E', 'E', 1, 1)");
-            for (int i = 0; i < 2; i++)
-                new YapiRuhsati(dst, src).Aktar(true, false, false, null);
+                "VALUES ('R-1', '2010-05-04 00:00:00', 5, '101', '7', '12/3', 'Konut', 'E', 'E', 1, 1);" +
+                "INSERT INTO RUH_YAPI_RUHSAT (RUHSAT_NO, RUHSAT_TARIHI, MAHALLE_KODU, ADA, PARSEL) VALUES ('R-9', '2010-06-01 00:00:00', 5, '999', '1')");
+            // R-9's parcel is unknown: it is left out and logged, and the log's opening fails here.
+            string old = Helper.AppFolderPath, dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "J31_" + Guid.NewGuid().ToString("N"))).FullName;
+            Helper.AppFolderPath = dir;
+            try
+            {
+                for (int i = 0; i < 2; i++)
+                    new YapiRuhsati(dst, src).Aktar(true, false, false, null);
+            }
+            finally { Helper.AppFolderPath = old; }
+            Assert.Contains("RUHSAT_NO=R-9", File.ReadAllText(Path.Combine(dir, "Log.txt")));
             Assert.Equal("1|21|31|1|AHMET DEMIR|9|MEHMET KARA", One(dst, "SELECT COUNT(*) || '|' || R.PARSEL_ID || '|' || R.KAPI_ID || '|' || R.YR_PARS_KULL_AMACI || '|' || R.YR_YAPI_SAH_AD_SOYAD" +
                 " || '|' || R.YR_YAPI_SAH_VERGI_D || '|' || T.AD_SOYAD FROM YAPI_RUHSATI R JOIN TEKNIK_ELEMAN T ON T.KODU = R.DUZENLEYEN_KODU"));
             Assert.Equal("1,4", One(dst, "SELECT GROUP_CONCAT(KOD_VER_AMACI_ID) FROM DETAY_KOD_VERILIS_AMACI"));

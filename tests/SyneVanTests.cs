@@ -98,6 +98,13 @@ namespace Backend.Tests
                 Assert.Equal(UavtBilesen.Hane, prm.Hata.ErrBilesen);
                 Assert.Equal(500, prm.Hata.BinaKod);
                 db.DataHelper.Execute("ALTER TABLE UAVT_BBOLUM_AWAY RENAME TO UAVT_BBOLUM");
+                // The rerun finishes building 500, then stops at the later street's buildings: no code of 500 stays on the record.
+                db.DataHelper.Execute("CREATE TRIGGER AWAY BEFORE INSERT ON UAVT_BINA WHEN NEW.UAVT_KOD=450 BEGIN SELECT RAISE(ABORT, 'away'); END");
+                db.Reset();
+                prm.Hata = new UavtIndir(db, new UAVTReader(db, Source()), prm, null).UavtTablolarinaAktar();
+                Assert.Equal(401, prm.Hata.CSBMKod);
+                Assert.Null(prm.Hata.BinaKod);
+                db.DataHelper.Execute("DROP TRIGGER AWAY");
             }
             using (var db = new Database(path))
             {
@@ -107,7 +114,7 @@ namespace Backend.Tests
                 Assert.Equal(2, Count(db, "SELECT COUNT(*) FROM UAVT_ILCE WHERE UAVT_ILKOD=6"));
                 Assert.Equal(300, Count(db, "SELECT UAVT_MAHALLEKOD FROM UAVT_CSBM WHERE UAVT_KOD=400"));
                 Assert.Equal(401, Count(db, "SELECT UAVT_CSBMKOD FROM UAVT_BINA WHERE UAVT_KOD=450"));
-                // Building 450 sits under the later district, below the resume point's code 500.
+                // Building 450 sits under the later district, below the earlier resume point's code 500.
                 Assert.Equal(new long[] { 9000600, AdresNo }, db.DataHelper.GetData("SELECT UAVT_ADRESNO FROM UAVT_BBOLUM ORDER BY UAVT_KOD").Rows.Cast<System.Data.DataRow>().Select(x => Convert.ToInt64(x[0])));
             }
         }

@@ -51,6 +51,7 @@ namespace SyneVan
                     
                     _currentItem.IlAd = IlRaw.Ad;
                     _currentItem.IlKod = IlRaw.Kod.Value;
+                    _currentItem.IlceKod = 0; _currentItem.BucakKod = null; _currentItem.KoyKod = null; _currentItem.MahalleKod = null; _currentItem.CSBMKod = null; _currentItem.BinaKod = null;
                     i++;
                     // The record returned by the lower level replaces this one, and a non-null
                     // ErrMsg stops all enclosing loops.
@@ -92,6 +93,7 @@ namespace SyneVan
                     i++;
                     _currentItem.IlceAd = lRowI.Ad;
                     _currentItem.IlceKod = lRowI.Kod.Value;
+                    _currentItem.BucakKod = null; _currentItem.KoyKod = null; _currentItem.MahalleKod = null; _currentItem.CSBMKod = null; _currentItem.BinaKod = null;
                     if (cvPrm.chkBucak) _currentItem = BucakYaz(lRowI.Kod.Value);
 
                     if (_currentItem.ErrMsg != null) return _currentItem;
@@ -128,6 +130,7 @@ namespace SyneVan
 
                     _currentItem.BucakAd = lRowI.Ad;
                     _currentItem.BucakKod = lRowI.Kod.Value;
+                    _currentItem.KoyKod = null; _currentItem.MahalleKod = null; _currentItem.CSBMKod = null; _currentItem.BinaKod = null;
                     if (cvPrm.chkKoy) _currentItem = KoyYaz(lRowI.Kod.Value);
 
                     if (_currentItem.ErrMsg != null) return _currentItem;
@@ -162,6 +165,7 @@ namespace SyneVan
 
                     _currentItem.KoyAd = lRowI.Ad;
                     _currentItem.KoyKod = lRowI.Kod.Value;
+                    _currentItem.MahalleKod = null; _currentItem.CSBMKod = null; _currentItem.BinaKod = null;
                     if (cvPrm.chkMahalle) _currentItem = MahalleYaz(lRowI.Kod.Value);
 
                     if (_currentItem.ErrMsg != null) return _currentItem;
@@ -197,6 +201,7 @@ namespace SyneVan
 
                     _currentItem.MahalleAd = lRowI.Ad;
                     _currentItem.MahalleKod = lRowI.Kod.Value;
+                    _currentItem.CSBMKod = null; _currentItem.BinaKod = null;
 
                     
                     if (cvPrm.chkCSBM) _currentItem = CSBMYaz(lRowI.Kod.Value);
@@ -244,6 +249,7 @@ namespace SyneVan
 
                     _currentItem.YolAd = lRowI.Ad;
                     _currentItem.CSBMKod = lRowI.Kod.Value;
+                    _currentItem.BinaKod = null;
                     if (cvPrm.chkBina) _currentItem = BinaYaz(lRowI.Kod.Value);
 
                     if (_currentItem.ErrMsg != null) return _currentItem;

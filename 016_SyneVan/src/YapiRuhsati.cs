@@ -735,7 +735,8 @@ namespace SyneVan
                 if (File.Exists(filepath))
                 {
                     // The log is opened with the associated program only if the file exists.
-                    Process.Start(filepath);
+                    try { Process.Start(filepath); }
+                    catch (Win32Exception) { } // none opens it (Mono on Linux): the log stays written
                 }
             }
         }
