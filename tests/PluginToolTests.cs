@@ -43,7 +43,7 @@ namespace Backend.Tests
         {
             Door(7, 5, "POINT (100 100)");
             fixture.Run(1001, "100 100\ntxtStartValue A\nnumCount 3\nACIKLAMA dükkan\n\n");
-            Assert.Equal(new[] { "A|dükkan", "B|dükkan", "C|dükkan" }, Column("SELECT IC_KAPI_NO || '|' || ACIKLAMA FROM BBOLUM WHERE KAPI_ID = {0} ORDER BY OBJECTID", 7));
+            Assert.Equal(new[] { "A|dükkan|1", "B|dükkan|1", "C|dükkan|1" }, Column("SELECT IC_KAPI_NO || '|' || ACIKLAMA || '|' || GEO_DURUM FROM BBOLUM WHERE KAPI_ID = {0} ORDER BY OBJECTID", 7));
         }
 
         [Fact]

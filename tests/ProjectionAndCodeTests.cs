@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using Ellatro.Data;
 using melsalia.nvi;
 using Sylarel.Data;
@@ -12,9 +13,9 @@ namespace Backend.Tests
     /// <summary>A new SQLite database made from db/schema.sql.</summary>
     internal static class SchemaDatabase
     {
-        public static Database Create()
+        public static Database Create(string wkt = Wkt.Wgs84)
         {
-            var db = new Database(Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".db"), Wkt.Wgs84);
+            var db = new Database(Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".db"), wkt);
             db.DataHelper.Execute(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "schema.sql")));
             // The code maps are read once a process, from whichever database comes first: every database holds the same codes.
             foreach (string sql in Codes)
@@ -37,16 +38,15 @@ namespace Backend.Tests
             + ",PROJECTION[\"Transverse_Mercator\"],PARAMETER[\"latitude_of_origin\",0],PARAMETER[\"central_meridian\",27],PARAMETER[\"scale_factor\",0.9996],PARAMETER[\"false_easting\",500000],PARAMETER[\"false_northing\",0],UNIT[\"metre\",1]]";
     }
 
-    /// <summary>Runs DnsAndProjectionConverter in an application domain whose DnsAndWkt folder holds the given files.</summary>
+    /// <summary>Runs DnsAndProjectionConverter in an application domain whose DnsAndWkt folder holds the shipped files and the given .dns files.</summary>
     public class ProjectionProbe : MarshalByRefObject
     {
         public static ProjectionProbe In(string dns)
         {
-            string dir = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
+            string dir = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString()), bin = Path.GetDirectoryName(typeof(ProjectionProbe).Assembly.Location);
             Directory.CreateDirectory(Path.Combine(dir, "DnsAndWkt"));
-            foreach (string f in Directory.GetFiles(Path.GetDirectoryName(typeof(ProjectionProbe).Assembly.Location), "*.dll"))
-                File.Copy(f, Path.Combine(dir, Path.GetFileName(f)));
-            File.WriteAllText(Path.Combine(dir, "DnsAndWkt", "ellatroWkt.txt"), Wkt.Wgs84);
+            foreach (string f in Directory.GetFiles(bin, "*.dll").Append(Path.Combine(bin, "schema.sql")).Concat(Directory.GetFiles(Path.Combine(bin, "DnsAndWkt"))))
+                File.Copy(f, dir + f.Substring(bin.Length));
             if (dns != null)
                 foreach (string name in new[] { "Ellatro2Melsalia.dns", "Melsalia2Ellatro.dns" })
                     File.WriteAllText(Path.Combine(dir, "DnsAndWkt", name), "a1 a2 cy cx b1 b2\n" + dns + "\n");
@@ -64,6 +64,15 @@ namespace Backend.Tests
         public double[] Export(double x, double y, string sylarelWkt)
         {
             var c = DnsAndProjectionConverter.ConvertToEllatroProjection(new Point(x, y), sylarelWkt).GetCoordinates()[0];
+            return new[] { Math.Round(c.X, 6), Math.Round(c.Y, 6) };
+        }
+
+        /// <summary>The registry geometry of a building at (x, y) in a table in UTM 35N.</summary>
+        public double[] Record(double x, double y)
+        {
+            var d = SchemaDatabase.Create(Wkt.Utm35);
+            d.DataHelper.Execute("INSERT INTO YAPI (OBJECTID, DIGER_YAPI, GEOMETRY) VALUES (1, 0, {0})", new Point(x, y).ToText());
+            var c = Sylarel.Topology.IO.GML2.GMLReader.Read(new mYapi(d).Yapi(1, "OBJECTID").EllatroGML).GetCoordinates()[0];
             return new[] { Math.Round(c.X, 6), Math.Round(c.Y, 6) };
         }
     }
@@ -97,6 +106,7 @@ namespace Backend.Tests
             var wkt = ProjectionProbe.In(null);
             Assert.Equal(new[] { 668207.89, 4540683.53 }, wkt.Import(29, 41, Wkt.Wgs84, Wkt.Utm35));
             Assert.Equal(new[] { 29.0, 41.0 }, wkt.Export(668207.885194, 4540683.529277, Wkt.Utm35));
+            Assert.Equal(new[] { 29.0, 41.0 }, wkt.Record(668207.885194, 4540683.529277));
         }
 
         [Fact]

@@ -165,6 +165,8 @@ namespace Backend.Tests
                 new TapuKimlik(db, Source()).SaveKimlikHisseli(shares);
                 Assert.Equal(2, Count(db, "SELECT COUNT(*) FROM TK_KISI"));
                 Assert.Equal(Tc, Convert.ToInt64(db.DataHelper.ExecuteScalar("SELECT TCKIMLIKNO FROM TK_KISI WHERE ID=7")));
+                new TapuKimlik(db, Source()).SaveKimlik(new IKimlik[] { new GercekKisiBE { ID = 7, Ad = "AYSE", Soyadi = "DEMIR", KisiTip = tip } });
+                Assert.Equal("DEMIR", db.DataHelper.ExecuteScalar("SELECT SOYAD FROM TK_KISI WHERE ID=7"));
                 Assert.Equal(new[] { "71:7:1/2", "72:7:1/4", "73:8:1/2" }, db.DataHelper.GetData("SELECT ZEMINHISSEID || ':' || KISIID || ':' || CAST(HISSEPAY AS INT) || '/' || CAST(HISSEPAYDA AS INT) FROM TK_ZEMINHISSE ORDER BY 1")
                     .Rows.Cast<System.Data.DataRow>().Select(x => x[0].ToString()));
             }

@@ -83,10 +83,10 @@ namespace Sylarel.Data
                 }
         }
 
-        /// <summary>Drops the buffered rows; rows added and not yet updated stay.</summary>
+        /// <summary>Drops the buffered rows; rows added or edited and not yet updated stay.</summary>
         public void Close()
         {
-            foreach (DataRow r in rows.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Added).ToArray())
+            foreach (DataRow r in rows.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Added && r.RowState != DataRowState.Modified).ToArray())
                 rows.Rows.Remove(r);
             buffer = null;
             position = -1;

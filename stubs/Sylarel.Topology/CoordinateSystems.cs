@@ -24,8 +24,9 @@ namespace Sylarel.Topology.CoordinateSystems
     internal class SylarelCoordinateSystem : ICoordinateSystem, Sylarel.Interop.Topology.CoordinateSystems.ICoordinateSystem
     {
         internal readonly CoordinateSystem Cs;
-        internal SylarelCoordinateSystem(CoordinateSystem cs) { Cs = cs; }
-        public string Wkt { get { return Cs.WKT; } }
+        readonly string wkt;
+        internal SylarelCoordinateSystem(CoordinateSystem cs, string wkt) { Cs = cs; this.wkt = wkt; }
+        public string Wkt { get { return wkt; } }
 
         public bool EqualParams(ICoordinateSystem other)
         {
@@ -44,7 +45,7 @@ namespace Sylarel.Topology.CoordinateSystems
         public static ICoordinateSystem CreateFromWkt(string wkt)
         {
             if (string.IsNullOrWhiteSpace(wkt)) return null;
-            return new SylarelCoordinateSystem(new ProjNet.CoordinateSystems.CoordinateSystemFactory().CreateFromWkt(wkt.Trim()));
+            return new SylarelCoordinateSystem(new ProjNet.CoordinateSystems.CoordinateSystemFactory().CreateFromWkt(wkt.Trim()), wkt);
         }
     }
 
