@@ -147,6 +147,10 @@ namespace Backend.Tests
         public void J17_ARoadIsSentWithItsCentreLinesAndDirectionsAndACentreLineDeleted()
         {
             LocalRoad("NULL", "NULL", "NULL");
+            Reply("YolSil", new Mahalli.ServiceResultOfstring { ServiceInfo = Ok });
+            Reply("YolOrtaHatGeometriGuncelle", new Mahalli.ServiceResultOfstring { ServiceInfo = Ok });
+            Assert.Contains("boş olamaz", Assert.Throws<Exception>(() => new Yol(db, false, user).YolSil(1)).Message);
+            Assert.Contains("boş olamaz", Assert.Throws<Exception>(() => new YolOrtaHat(db, false, user).YolOrtaHatGeometriGuncelle(1)).Message);
             Reply("YolOlustur", new Mahalli.ServiceResultOfYol { ServiceInfo = Ok, ServiceData = Road(100, "ÇAM") });
             Reply("YolOrtaHatSil", new Mahalli.ServiceResultOfstring { ServiceInfo = Ok });
 
@@ -162,6 +166,8 @@ namespace Backend.Tests
         {
             LocalDoor("NULL");
             var numarataj = new Numarataj(db, true, user);
+            Reply("NumaratajSil", new Mahalli.ServiceResultOfstring { ServiceInfo = Ok });
+            Assert.Contains("dolu olmalıdır", Assert.Throws<Exception>(() => numarataj.NumaratajSil(1)).Message);
             Reply("YapiNumaratajEkle", new Mahalli.ServiceResultOfNullableOflong { ServiceInfo = Ok, ServiceData = 300 });
             Assert.Equal(300, numarataj.NumaratajEkle(1).ServiceData);
             Assert.Equal("5 300 NumaratajEkle 10000000146", Row("SELECT KAPI_NO" + Sent + " FROM GEOKAPI"));
@@ -172,7 +178,6 @@ namespace Backend.Tests
             Assert.Equal(-1, numarataj.NumaratajGuncelle(1).ServiceInfo.Code);
             Assert.Equal("5 300 NumaratajGuncelle 10000000146", Row("SELECT KAPI_NO" + Sent + " FROM GEOKAPI"));
 
-            Reply("NumaratajSil", new Mahalli.ServiceResultOfstring { ServiceInfo = Ok });
             numarataj.NumaratajSil(1);
             Assert.Equal("5 - NumaratajSil 10000000146", Row("SELECT KAPI_NO" + Sent + " FROM GEOKAPI"));
         }
@@ -182,6 +187,8 @@ namespace Backend.Tests
         {
             db.DataHelper.Execute("INSERT INTO YAPI (OBJECTID, DIGER_YAPI, ELLATRO_DURUM_ID, ELLATRO_TIP_ID, SITE_ADI, GEOMETRY) VALUES (1, 0, 1, 2, 'GÜL', 'POLYGON ((29 41, 29.0001 41, 29.0001 41.0001, 29 41))')");
             var yapi = new Yapi(db, true, user);
+            Reply("YapiGuncelle", new Mahalli.ServiceResultOfstring { ServiceInfo = Ok });
+            Assert.Contains("dolu olmalıdır", Assert.Throws<Exception>(() => yapi.YapiGuncelle(1)).Message);
             Reply("YapiEkle", new Mahalli.ServiceResultOfNullableOflong { ServiceInfo = Ok, ServiceData = 200 });
             Assert.Equal(200, yapi.YapiEkle(1).ServiceData);
             Assert.Equal("GÜL 200 YapiEkle 10000000146", Row("SELECT SITE_ADI" + Sent + " FROM YAPI"));
@@ -197,6 +204,7 @@ namespace Backend.Tests
             LocalDoor("300");
             db.DataHelper.Execute("INSERT INTO BBOLUM (OBJECTID, KAPI_ID, ELLATRO_KULLANIM_ID, IC_KAPI_NO, KULLANIM_ALANI) VALUES (1, 1, 5, '3', 95.5)");
             var bolum = new BBolum(db, true, user);
+            Assert.Null(new Ellatro.Data.mBBolum(db).Hane(1, "OBJECTID").KIMLIKNO);
             Reply("BagimsizBolumEkle", new Mahalli.ServiceResultOfArrayOfEditResultRecord { ServiceInfo = Ok, ServiceData = new[] { new Mahalli.EditResultRecord { KimlikNo = 400 } } });
             Assert.Equal(400, bolum.BBolumEkle(new[] { 1L }).ServiceData[0].KimlikNo);
             Assert.Equal("3 400 Ekle 10000000146", Row("SELECT IC_KAPI_NO" + Sent + " FROM BBOLUM"));

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO;
 using melsalia.nvi;
 using Xunit;
@@ -24,6 +25,10 @@ namespace Backend.Tests
             Assert.Equal(new DateTime(2020, 12, 31), Helper.BringDate("31.12.2020"));
             Assert.Null(Helper.BringDate("01.01.1700"));
             Assert.Null(Helper.BringDate(null));
+            var culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("tr-TR");
+            try { Assert.Equal(1500m, Helper.Expo2Number("1,5E3")); }
+            finally { CultureInfo.CurrentCulture = culture; }
         }
 
         [Fact]

@@ -1060,7 +1060,7 @@ namespace melsalia.nvi
                     s = s.Replace(",", ".").Trim();
                     bool isexpo = (s.IndexOf("e", StringComparison.InvariantCultureIgnoreCase) != -1);
                     if (isexpo)
-                        result = decimal.Parse(s, NumberStyles.Float);
+                        result = decimal.Parse(s, NumberStyles.Float, provider);
                     else
                         result = Convert.ToDecimal(s, new CultureInfo("en-US"));
                 }

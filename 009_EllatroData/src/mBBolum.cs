@@ -78,7 +78,7 @@ namespace Ellatro.Data
             // ELLATRO_KOD takes priority; UAVT_KOD is used only when ELLATRO_KOD is 0 or null.
             if (ellatroBBolum.KIMLIKNO == 0)//UAVT_KOD girilmiş mi kontrolü
             {
-                ellatroBBolum.KIMLIKNO = dr.Get<long>("UAVT_KOD", System.Data.DataRowVersion.Default, DataColumnVersion.Default, 0);
+                ellatroBBolum.KIMLIKNO = dr.Get<long?>("UAVT_KOD", System.Data.DataRowVersion.Default, DataColumnVersion.Default, null);
             }
             ellatroBBolum.ACIKLAMA = dr.Get<string>("ACIKLAMA", System.Data.DataRowVersion.Default, DataColumnVersion.Default, null);
             ellatroBBolum.BAGIMSIZBOLUMNO = dr.Get<string>("IC_KAPI_NO", System.Data.DataRowVersion.Default, DataColumnVersion.Default, null);

@@ -98,7 +98,7 @@ namespace Ellatro.Data
                     ISylarelRow dr = geoKapi.Current;
                     ret = new cEllatroNumarataj();
                     ret.NCID = dr.Get<long>("OBJECTID");
-                    ret.KIMLIKNO = dr.Get<long>("ELLATRO_KOD");
+                    ret.KIMLIKNO = dr.Get<long?>("ELLATRO_KOD");
                     ret.KAPINO = dr["KAPI_NO"].ToString();
                     ret.TIP = EllatroKodDonusum.EllatroKod(db, "KOD_KAPI_CINSI", dr.Get<int>("KAPI_CINSI_ID"));
                     // A missing direction row yields a null code, not an exception.

@@ -73,7 +73,7 @@ namespace Ellatro.Data
         /// </summary>
         private void SetBase(ISylarelRow dr, cEllatroYapiBase yapi)
         {
-            yapi.KIMLIKNO = dr.Get<long>("ELLATRO_KOD");
+            yapi.KIMLIKNO = dr.Get<long?>("ELLATRO_KOD");
             yapi.AD = dr.Get<string>("YAPI_ADI");
             yapi.POSTAKODU = dr.Get<string>("POSTAKODU");
             yapi.ZEMINALTIKATSAYISI = dr.Get<int>("BODRUM_KAT");

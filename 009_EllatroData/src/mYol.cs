@@ -113,7 +113,7 @@ namespace Ellatro.Data
 
         /// <summary>
         /// Converts the current centre-line row and appends it to yolOrtaList. Each direction
-        /// segment is linked to this line's ELLATRO_KOD, which is 0 when the column is empty.
+        /// segment is linked to this line's ELLATRO_KOD, if the column holds one.
         /// </summary>
         private void GetYolOrtaHatItem(long yolObjectId, long? ellatroKod, Sylarel.Data.ISpatialTable tableOrta, List<cEllatroYolOrtaHat> yolOrtaList)
         {
@@ -121,7 +121,7 @@ namespace Ellatro.Data
             cEllatroYolOrtaHat oitem = new cEllatroYolOrtaHat();
             // A null OBJECTID makes Convert.ToInt32 throw rather than yield 0.
             oitem.NCID = Convert.ToInt32(row["OBJECTID"]);
-            oitem.KIMLIKNO = row.Get<long>("ELLATRO_KOD", DataRowVersion.Default, DataColumnVersion.Original, 0);
+            oitem.KIMLIKNO = row.Get<long?>("ELLATRO_KOD", DataRowVersion.Default, DataColumnVersion.Original, null);
             oitem.OLCEK = EllatroKodDonusum.EllatroKod(db, "KOD_MYOLORTAHATOLCEK", row.Get<int>("OLCEK_ID", DataRowVersion.Default, DataColumnVersion.Original, 0));
             oitem.OLUSUMYONTEMI = EllatroKodDonusum.EllatroKod(db, "KOD_MYOLORTAHATOLUSUMYONTEMI", row.Get<int>("OLUSUMYONTEMI_ID", DataRowVersion.Default, DataColumnVersion.Original, 0));
             // YOLKIMLIKNO stays unset when the road has no registry number passed in.
@@ -157,7 +157,7 @@ namespace Ellatro.Data
                     _yol.AD = row["YOL_ADI"].ToString();
                     _yol.ISLEMGEREKCESI = row.Get<string>("ISLEMGEREKCESI",DataRowVersion.Default,DataColumnVersion.Original,null);
                     _yol.TIP = EllatroKodDonusum.EllatroKod(db, "KOD_YOL_TURU", row.Get<int>("YOL_TURU_ID", DataRowVersion.Default, DataColumnVersion.Original, 0));
-                    _yol.KIMLIKNO = row.Get<long>("ELLATRO_KOD", DataRowVersion.Default, DataColumnVersion.Original, 0);
+                    _yol.KIMLIKNO = row.Get<long?>("ELLATRO_KOD", DataRowVersion.Default, DataColumnVersion.Original, null);
                     // NCID was just assigned, so reading Value cannot fail.
                     _yol.YolOrtaHat = YolOrtaHatInternal(_yol.NCID.Value, _yol.KIMLIKNO);
                 }

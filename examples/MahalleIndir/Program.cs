@@ -1,6 +1,8 @@
 using System;
 using System.Configuration;
+using Ellatro.Proxy;
 using Ellatro_Api;
+using Melsalia.Data.IdariBilesen;
 using melsalia.nvi;
 using Sylarel.Data;
 
@@ -23,7 +25,14 @@ namespace MahalleIndir
             }
             SourceInformation user = KullaniciBilgiEllatro.UserInfo(null);
             var db = new Database(args[0], ConfigurationManager.AppSettings["CoordinateSystem"]);
-            foreach (cEllatroMahalle m in new IdariBilesen(db, true, user).BeldeninMahalleleriniGetir(long.Parse(args[1])))
+            EllatroMahalleArray cevap = new ClientEllatro(user).BeldeninMahalleleriniGetir(long.Parse(args[1]));
+            if (cevap.ServiceData == null)
+            {
+                Console.Error.WriteLine(cevap.ServiceInfo.Description);
+                return 1;
+            }
+            new GeoMahalle(db, user).Save(cevap.ServiceData);
+            foreach (cEllatroMahalle m in cevap.ServiceData)
                 Console.WriteLine("{0} {1}", m.KIMLIKNO, m.AD);
             return 0;
         }
