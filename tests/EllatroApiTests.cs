@@ -5,6 +5,7 @@ using System.Linq;
 using System.Reflection;
 using System.Runtime.Serialization;
 using System.Xml;
+using Ellatro.Data.YapiBelgeleri;
 using Ellatro.Proxy;
 using Ellatro_Api;
 using melsalia.nvi;
@@ -230,7 +231,7 @@ namespace Backend.Tests
             var worker = new System.ComponentModel.BackgroundWorker { WorkerReportsProgress = true };
             worker.ProgressChanged += (o, e) => { var tag = (object[])e.UserState; if ((int)tag[0] == (int)Melsalia.Data.IndirilenTurler.Yol) roads.Add((string)tag[1]); };
 
-            var download = new Ellatro2Melsalia(db, new EllatroSonSecim { chkCSBM = true }, user);
+            var download = new Ellatro2Melsalia(db, new EllatroSonSecim { chkCSBM = true, chkBina = true, chkHane = true }, user);
             download.MelsaliaTablolarinaAktar(worker, mahalle);
             Assert.Equal(new[] { "A", "B" }, roads);
             Assert.Equal(new object[] { 60001L, 200L, "B" }, new object[] { download.CurrentYolKimlikNo.MahalleKod, download.CurrentYolKimlikNo.YolKimlikNo, download.CurrentYolKimlikNo.YolAd });
@@ -238,8 +239,14 @@ namespace Backend.Tests
                 + " || '|' || (SELECT group_concat(KAPI_NO || ' ' || ELLATRO_KOD) FROM GEOKAPI) || '|' || (SELECT group_concat(IC_KAPI_NO || ' ' || ELLATRO_KOD || ' ' || KAPI_ID) FROM BBOLUM)"));
 
             roads.Clear();
-            new Ellatro2Melsalia(db, new EllatroSonSecim { chkCSBM = true, HataAlinanYolKimlikNo = download.CurrentYolKimlikNo }, user).MelsaliaTablolarinaAktar(worker, mahalle);
+            db.DataHelper.Execute("DELETE FROM GEOKAPI; DELETE FROM BBOLUM");
+            new Ellatro2Melsalia(db, new EllatroSonSecim { chkCSBM = true, chkBina = true, HataAlinanYolKimlikNo = download.CurrentYolKimlikNo }, user).MelsaliaTablolarinaAktar(worker, mahalle);
             Assert.Equal(new[] { "B" }, roads);
+            string doorsUnits = "SELECT (SELECT count(*) FROM GEOKAPI) || ' ' || (SELECT count(*) FROM BBOLUM)";
+            Assert.Equal("1 0", Row(doorsUnits)); // no units without chkHane
+            db.DataHelper.Execute("DELETE FROM GEOKAPI");
+            new Ellatro2Melsalia(db, new EllatroSonSecim { chkCSBM = true, chkHane = true }, user).MelsaliaTablolarinaAktar(worker, mahalle);
+            Assert.Equal("0 0", Row(doorsUnits)); // no doors, nor their units, without chkBina
         }
 
         static T Belge<T>(T belge) where T : YapiBelgeBE
@@ -275,21 +282,21 @@ namespace Backend.Tests
             Func<Ellatro_Api.YapiBelgeleri.EllatroYapiBelge, int, ServisSonucLongBilgi> onayla;
             if (job == "J22")
             {
-                var m = Belge(new YapiRuhsatModelBilgi { Ruhsat = new RuhsatBilgi { RuhsatNo = "NO1", RuhsatOnayTarih = tarih, RuhsatVerilisAmacKod = new ParametreBE { Kod = 1 } } });
+                var m = Belge(new YapiRuhsatModelBilgi { Ruhsat = new RuhsatBilgi { RuhsatNo = "NO1", RuhsatOnayTarih = tarih } });
                 (ns, op, no, model) = ("ServiceYapiRuhsat", "YapiRuhsat", "YR_NO", YapiRuhsatModelBilgiTranslator.Translate(m));
                 make = d => new Ellatro_Api.YapiBelgeleri.EllatroYapiRuhsat(d, true, user);
                 onayla = (b, id) => ((Ellatro_Api.YapiBelgeleri.EllatroYapiRuhsat)b).Onayla(id, tarih, "");
             }
             else if (job == "J23")
             {
-                var m = Belge(new YapiKullanmaIzinModelBilgi { YapiKullanmaIzin = new YapiKullanmaIzinBilgi { BelgeNo = "NO1", BelgeOnayTarih = tarih, KullanmaVerilisAmacKod = new ParametreBE { Kod = 1 } } });
+                var m = Belge(new YapiKullanmaIzinModelBilgi { YapiKullanmaIzin = new YapiKullanmaIzinBilgi { BelgeNo = "NO1", BelgeOnayTarih = tarih, KullanmaVerilisAmacKod = new ParametreBE { Kod = 1 } }, IzinBelgeHarc = new IzinBelgeHarcBilgi { HarcDeger = 12.5m, HarcMakbuzNumara = "M1", HarcMakbuzTarih = tarih } });
                 (ns, op, no, model) = ("ServiceYapiKullanmaIzni", "YapiKullanmaIzin", "YKIB_NO", YapiKullanimModelBilgiTranslator.Translate(m));
                 make = d => new Ellatro_Api.YapiBelgeleri.EllatroYapiKullanim(d, true, user);
                 onayla = (b, id) => ((Ellatro_Api.YapiBelgeleri.EllatroYapiKullanim)b).Onayla(id, tarih, "");
             }
             else
             {
-                var m = Belge(new YananYikilanModelBilgi { YananYikilan = new YananYikilanBilgi { FormNo = "NO1", YananYikilanVerAmacKod = new ParametreBE { Kod = 1 }, YanmaYikilmaDurumuKod = new ParametreBE { Kod = 2 } }, YapiOzellik = new YapiOzellikBilgi() });
+                var m = Belge(new YananYikilanModelBilgi { YananYikilan = new YananYikilanBilgi { FormNo = "NO1", YananYikilanVerAmacKod = new ParametreBE { Kod = 1 }, YanmaYikilmaDurumuKod = new ParametreBE { Kod = 2 } }, YapiOzellik = new YapiOzellikBilgi { YolKotAltYukseklik = 2.5m, YolKotUstYukseklik = 3.5m } });
                 (ns, op, no, model) = ("ServiceYananYikilan", "YananYikilan", "FORM_NO", YananYikilanModelBilgiTranslator.Translate(m));
                 make = d => new Ellatro_Api.YapiBelgeleri.EllatroYapiYanan(d, true, user);
                 onayla = (b, id) => ((Ellatro_Api.YapiBelgeleri.EllatroYapiYanan)b).Onayla(id, tarih, "");
@@ -303,11 +310,25 @@ namespace Backend.Tests
             Reply(op + "Oku", Envelope(ns, type, model));
             int id = (int)belge.Oku(77, "").YapiBelge.NCID;
             Assert.Equal("NO1 77", Row(state));
+            if (job == "J23")
+            {
+                Assert.Equal("12.5 M1 2020-05-01", Row("SELECT YKIB_HARC_MIKTARI || ' ' || YKIB_MAKBUZ_NO || ' ' || substr(YKIB_MAKBUZ_TRH, 1, 10) FROM YAPI_KULL_IZIN_BELGESI"));
+                db.DataHelper.Execute("INSERT INTO YAPI_RUHSATI (YAPI_RUHSATI_ID, YR_PARS_KULL_AMACI, YR_PARS_ALANI) VALUES (9, 3, 812.5); UPDATE YAPI_KULL_IZIN_BELGESI SET YAPI_RUHSATI_ID = 9");
+            }
+            db.DataHelper.Execute("UPDATE " + belge.TableName + " SET LANMETOR_BULTENNO = NULL"); // never sent: no update
+            Assert.EndsWith("BultenNo'su dolu olmalıdır.", Assert.Throws<Exception>(() => belge.Guncelle(id, "")).Message);
 
             model.GetType().GetProperty("YapiBelge").PropertyType.GetProperty("BultenNo").SetValue(model.GetType().GetProperty("YapiBelge").GetValue(model), 78L);
             Reply(op + "Kaydet", Envelope(ns, type, model));
             Assert.Equal(78, belge.Kaydet(id, "").YapiBelge.BultenNo);
             Assert.Equal("NO1 78", Row(state));
+            Reply(op + "Guncelle", Envelope(ns, type, model));
+            Assert.Equal(78, belge.Guncelle(id, "").YapiBelge.BultenNo);
+            // the document Kaydet and Guncelle send, as 009 makes it from the row
+            var sent = (job == "J22" ? new mYapiRuhsati(db) : job == "J23" ? new mYapiKullanim(db) : (mEllatroTypeYapiBelgeleri)new mYapiYanan(db)).GetEllatroType(id);
+            Assert.Equal(78, sent.YapiBelge.BultenNo);
+            if (job == "J23") Assert.Equal(812.5m, ((YapiKullanmaIzinModelBilgi)sent).YapiKullanmaIzin.ParselAlan);
+            if (job == "J24") Assert.Equal(new decimal?[] { 2.5m, 3.5m }, new[] { sent.YapiOzellik.YolKotAltYukseklik, sent.YapiOzellik.YolKotUstYukseklik });
 
             Reply(op + "Onayla", Envelope(ns, "ServisSonucLongBilgi", 78L));
             Assert.Equal(78, onayla(belge, id).Sonuc);

@@ -62,7 +62,7 @@ namespace Ellatro_Api
                                    EllatroHataVerirseDurumunda currentYolKimlikNo,
                                    Numarataj lNumarataj, BBolum lBBolum, UAVTReader lLanmetorReader)
         {
-            bYol.SaveOnDownload(sonuc, prog, currentYolKimlikNo, lLanmetorReader);
+            bYol.SaveOnDownload(sonuc, prog, currentYolKimlikNo, lLanmetorReader, lNumarataj != null, lBBolum != null);
         }
 
         /// <summary>

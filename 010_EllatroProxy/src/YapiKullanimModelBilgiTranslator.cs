@@ -43,7 +43,8 @@ namespace Ellatro.Proxy
                 YapiOzellik = IskanYapiOzellikTranslator.Translate(from.YapiOzellik),
                 YapiSahip = IskanYapiSahipTranslator.Translate(from.YapiSahip),
                 Yambis = YambisTranslator.TranslateYkib(from.YapiMutBilisimSistemi),
-                MimariProjeMuellif = IskanMimariProjeMuellifTranslator.Translate(from.MimariProjeMuellif)
+                MimariProjeMuellif = IskanMimariProjeMuellifTranslator.Translate(from.MimariProjeMuellif),
+                IzinBelgeHarc = from.IzinBelgeHarc == null ? null : new Ellatro.Proxy.ServiceYapiKullanmaIzni.IzinBelgeHarcBilgi20130101 { HarcDeger = from.IzinBelgeHarc.HarcDeger, HarcMakbuzNumara = from.IzinBelgeHarc.HarcMakbuzNumara, HarcMakbuzTarih = from.IzinBelgeHarc.HarcMakbuzTarih, KayitNo = from.IzinBelgeHarc.KayitNo }
             };
         }
 
@@ -101,6 +102,7 @@ namespace Ellatro.Proxy
                 // naming in the outbound builder.
                 yapiKullanimModelBilgi.YapiMutBilisimSistemi = YambisTranslator.TranslateYkib(s.Yambis);
                 yapiKullanimModelBilgi.MimariProjeMuellif = IskanMimariProjeMuellifTranslator.Translate(s.MimariProjeMuellif);
+                yapiKullanimModelBilgi.IzinBelgeHarc = s.IzinBelgeHarc == null ? null : new IzinBelgeHarcBilgi { HarcDeger = s.IzinBelgeHarc.HarcDeger, HarcMakbuzNumara = s.IzinBelgeHarc.HarcMakbuzNumara, HarcMakbuzTarih = s.IzinBelgeHarc.HarcMakbuzTarih, KayitNo = s.IzinBelgeHarc.KayitNo };
                 // KonutOzellikList always gets a list, empty when the service sends none.
                 yapiKullanimModelBilgi.KonutOzellikList = IskanKonutOzellikTranslator.Translate(s.KonutOzellikList);
             }

@@ -43,10 +43,10 @@ namespace Melsalia.Data.MahalliBilesen
         }
 
         /// <summary>
-        /// For each door, fetches the full door record and its units again from the registry, saves
-        /// both, and, when a reader is given, imports each unit's occupants.
+        /// For each door, fetches the full door record and, when bolum is set, its units again from
+        /// the registry, saves them, and, when a reader is given, imports each unit's occupants.
         /// </summary>
-        public void DownloadSave(cEllatroNumarataj[] numaratajListe, BackgroundWorker prog, UAVTReader lLanmetorReader)
+        public void DownloadSave(cEllatroNumarataj[] numaratajListe, BackgroundWorker prog, UAVTReader lLanmetorReader, bool bolum = true)
         {
             if (numaratajListe != null)
             {
@@ -80,6 +80,7 @@ namespace Melsalia.Data.MahalliBilesen
 
                     if (gnum != null)
                         Save(gnum);
+                    if (!bolum) continue;
                     EllatroBBolumArray bGelmeListe = null;
 
                     if (KonfigHelper.Configuration.KPSHataAlincaDevamEtsin)

@@ -26,11 +26,11 @@ namespace Melsalia.Data.MahalliBilesen
         }
 
         /// <summary>
-        /// Walks the street list, saving each street's record and then its door numbers. A null
-        /// list does nothing, and currentYol is overwritten per street so a caller's error handler
+        /// Walks the street list, saving each street's record and then, when kapi is set, its door
+        /// numbers (their units only when bolum is set). A null list does nothing, and currentYol is overwritten per street so a caller's error handler
         /// can see which street was in progress.
         /// </summary>
-        public void SaveOnDownload(cEllatroYol[] yolListe, BackgroundWorker prog, EllatroHataVerirseDurumunda currentYol, UAVTReader lLanmetorReader) {
+        public void SaveOnDownload(cEllatroYol[] yolListe, BackgroundWorker prog, EllatroHataVerirseDurumunda currentYol, UAVTReader lLanmetorReader, bool kapi, bool bolum) {
             if (yolListe != null) {
                 int step = 1;
                 int total = yolListe.Length;
@@ -64,6 +64,7 @@ namespace Melsalia.Data.MahalliBilesen
                         else
                             Helper.TextLog(string.Format("Yol Ad:{0} Ellatro_Kod:{1} Hata:{2}", item.AD, item.KIMLIKNO.Value, yl.ServiceInfo.Description));
                     }
+                    if (!kapi) continue;
                     EllatroNumaratajArray mn = null;
                     if (KonfigHelper.Configuration.KPSHataAlincaDevamEtsin) {
                         try{mn = bcEllatro.NumaratajSorgulaByYolKimlikNo(currentYol.YolKimlikNo);}
@@ -76,7 +77,7 @@ namespace Melsalia.Data.MahalliBilesen
                         mn = bcEllatro.NumaratajSorgulaByYolKimlikNo(currentYol.YolKimlikNo);
                     if (mn != null && mn.ServiceData != null){
                         cEllatroNumarataj[] nl = mn.ServiceData;
-                        gKapi.DownloadSave(nl,prog,lLanmetorReader);
+                        gKapi.DownloadSave(nl,prog,lLanmetorReader,bolum);
                     }
                 }
             }

@@ -24,6 +24,7 @@ namespace Ellatro.Data.YapiBelgeleri
             {
                 Kod = 2
             };
+            item.BultenNo = dr.Get<long?>("LANMETOR_BULTENNO");
             Belge.YapiBelge = item;
             return true;
         }
@@ -346,7 +347,7 @@ namespace Ellatro.Data.YapiBelgeleri
                             YapiDenetimKurulus(ruhsatDr);
                             ((YapiKullanmaIzinModelBilgi)Belge).YapiKullanmaIzin.BelgeyeEsasRuhsatVerilisDiger = ruhsatDr.Get<string>("YR_DIGER_VERILIS_AMACI");
                             ((YapiKullanmaIzinModelBilgi)Belge).YapiKullanmaIzin.ParselKullanmaAmac = GetParselinKullanmaAmaci(db, ruhsatDr.Get<int>("YR_PARS_KULL_AMACI"));
-                            ((YapiKullanmaIzinModelBilgi)Belge).YapiKullanmaIzin.ParselAlan = ruhsatDr.Get<decimal>("YR_PARS_KULL_AMACI");
+                            ((YapiKullanmaIzinModelBilgi)Belge).YapiKullanmaIzin.ParselAlan = ruhsatDr.Get<decimal>("YR_PARS_ALANI");
                             ((YapiKullanmaIzinModelBilgi)Belge).YapiKullanmaIzin.IlkYapiRuhsatTarih = dr["ILK_RUHSAT_TARIHI"].BringDate();
                             // A first permit date before 1900 is taken as unusable and is replaced
                             // by the construction permit approval date, for example 01.01.0001

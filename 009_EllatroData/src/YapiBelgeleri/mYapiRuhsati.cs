@@ -31,7 +31,8 @@ namespace Ellatro.Data.YapiBelgeleri
 			Belge.YapiBelge =
 				new YapiBelgeBilgi
 				{
-					YapiBelgeTipKod = new ParametreBE { Kod = 1 }
+					YapiBelgeTipKod = new ParametreBE { Kod = 1 },
+					BultenNo = dr.Get<long?>("LANMETOR_BULTENNO")
 				};
 
 			return true;
@@ -330,7 +331,7 @@ namespace Ellatro.Data.YapiBelgeleri
 		{
 			var dvr = new DetayVerilisAmac(db).Get(PRIMARY, dr[PRIMARY]);
 			(Belge as melsalia.nvi.YapiRuhsatModelBilgi).Ruhsat.RuhsatVerilisAmacKod = dvr;
-			return dvr.Kod.HasValue;
+			return dvr != null && dvr.Kod.HasValue;
 		}
 
 		/// <summary>

@@ -19,6 +19,7 @@ namespace Ellatro.Data.YapiBelgeleri
         {
             var yapimi = new melsalia.nvi.YapiBelgeBilgi();
             yapimi.YapiBelgeTipKod = new melsalia.nvi.ParametreBE() { Kod = 3 };
+            yapimi.BultenNo = dr.Get("LANMETOR_BULTENNO", default(long?));
             Belge.YapiBelge = yapimi;
             return true;
         }
@@ -157,8 +158,8 @@ namespace Ellatro.Data.YapiBelgeleri
             yapiOzelligim.YolKotAltKatSayi = dr.Get("YAPI_YOL_KOT_ALT_KAT_SAYISI", 0);
             yapiOzelligim.YolKotUstKatSayi = dr.Get("YAPI_YOL_KOT_UST_KAT_SAYISI", 0);
             yapiOzelligim.ToplamKatSayi = dr.Get("YAPI_TOP_KAT_SAYISI", 0);
-            yapiOzelligim.YolKotAltYukseklik = dr.Get("YAPI_YOL_KOT_ALT_KAT_YUK", 0);
-            yapiOzelligim.YolKotUstYukseklik = dr.Get("YAPI_YOL_KOT_UST_KAT_YUK", 0);
+            yapiOzelligim.YolKotAltYukseklik = dr.Get("YAPI_YOL_KOT_ALT_KAT_YUK", 0m);
+            yapiOzelligim.YolKotUstYukseklik = dr.Get("YAPI_YOL_KOT_UST_KAT_YUK", 0m);
             yapiOzelligim.ToplamYukseklik = dr.Get("YAPI_TOP_YUK", 0m);
             yapiOzelligim.SigortaBedel = dr.Get("SIGORTA_BEDELI", 0m);
 
