@@ -27,8 +27,8 @@ namespace Melsalia.Data.MahalliBilesen
 
         /// <summary>
         /// Walks the street list, saving each street's record and then, when kapi is set, its door
-        /// numbers (their units only when bolum is set). A null list does nothing, and currentYol is overwritten per street so a caller's error handler
-        /// can see which street was in progress.
+        /// numbers (their units only when bolum is set). A null list does nothing, and currentYol
+        /// is overwritten per street so a caller's error handler can see which street was in progress.
         /// </summary>
         public void SaveOnDownload(cEllatroYol[] yolListe, BackgroundWorker prog, EllatroHataVerirseDurumunda currentYol, UAVTReader lLanmetorReader, bool kapi, bool bolum) {
             if (yolListe != null) {
