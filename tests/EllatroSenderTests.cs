@@ -92,15 +92,16 @@ namespace Backend.Tests
         public void J8_ResidentsOfTickedUnitsAreFetchedAndSaved()
         {
             db.DataHelper.Execute("UPDATE GEOKAPI SET ELLATRO_KOD = 300");
-            Unit(1, "9000601");
+            Unit(1, null);
+            Unit(2, "9000601");
             var data = new KpsProxy.KpsData();
             data.Kisiler.Add(new cKisiBilgisi { TCKimlikNo = 10000000146, Ad = "ALI", Soyadi = "YILMAZ", DogumTarih = new DateTime(1980, 1, 2), Adres = new cKisiAdresBilgileri { YerlesimYeriAdresi = new cKisiAdresBilgisi { AdresNo = 9000601 } } });
             string file = Path.Combine(relay.Dir, "kps.xml");
             using (var s = File.Create(file)) new XmlSerializer(typeof(KpsProxy.KpsData)).Serialize(s, data);
             using (new KpsProxy.KpsServer(new Uri(ConfigurationManager.AppSettings["KpsWsUrl"]).Port, file))
-                fixture.Run(1007, "29 41\nmainGrid 0\nKimlikleri Servisten Al\n\n");
-            Assert.Contains("[0] 10000000146 | ALI |", fixture.Run(1007, "29 41\nmainGrid personColumn 0\n\n\n"));
-            Assert.Equal("ALI 9000601 1", Row("SELECT ADI || ' ' || ADRESNO || ' ' || BBOLUM_ID FROM KIMLIK JOIN KIMLIK_BBOLUM USING (KIMLIK_ID)"));
+                fixture.Run(1007, "29 41\nmainGrid 0,1\nKimlikleri Servisten Al\n\n");
+            Assert.Contains("[0] 10000000146 | ALI |", fixture.Run(1007, "29 41\nmainGrid personColumn 1\n\n\n"));
+            Assert.Equal("ALI 9000601 2", Row("SELECT ADI || ' ' || ADRESNO || ' ' || BBOLUM_ID FROM KIMLIK JOIN KIMLIK_BBOLUM USING (KIMLIK_ID)"));
         }
 
         [Fact]

@@ -46,9 +46,9 @@ namespace Ellatro_Api
         {
             cYerlesimYerindeOturanBilgisi[] yer = null;
             // Looks up the local unit by the criteria column. Nothing is queried when there is no
-            // row.
+            // row or the unit has no registry code.
             cEllatroBBolum bb = donusumBBolum.Hane(criteriaColumnValue, CriteriaColumnName);
-            if (bb != null)
+            if (bb != null && bb.KIMLIKNO != null)
             {
                 SyneVan.UavtCriteria ct = new SyneVan.UavtCriteria() { AdresNo = bb.KIMLIKNO.Value };
                 yer = lLanmetorReader.YerlesimYerindeOturanlar(ct);
