@@ -49,7 +49,7 @@ namespace Melsalia.Data.IdariBilesen
                 row["UAVT_KOD"] = koy.KIMLIKNO;
 
                 // üst bölüm
-                int? melsalia_ust_bolum = GetGeoBeldeObjectId(koy.BUCAKKIMLIKNO.Value);
+                int? melsalia_ust_bolum = koy.BUCAKKIMLIKNO.HasValue ? GetGeoBeldeObjectId(koy.BUCAKKIMLIKNO.Value) : (int?)null;
                 // The parent link is written only when a matching parent row is found, so an
                 // existing parent link is kept otherwise.
                 if (melsalia_ust_bolum.HasValue)
