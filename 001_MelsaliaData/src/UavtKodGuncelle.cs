@@ -151,9 +151,9 @@ namespace Melsalia.Data
                     // Village codes are converted to long, while province, district and
                     // subdistrict codes use int.
                     var objectId = geoKoy.Save(new KoyBE { Ad = ad, Kod = Convert.ToInt64(kod) }, melsaliaBucakObjectId, chkAdyoksaEkle);
-                    // This checks the subdistrict id, not the village save result, so
-                    // neighbourhoods are processed even when the village save returned null.
-                    if (melsaliaBucakObjectId != null && cvPrm.chkMahalle)
+                    // This checks the village save result, so neighbourhoods are processed
+                    // only when the village save returned an id.
+                    if (objectId != null && cvPrm.chkMahalle)
                     {
                         Do_Mahalle(melsaliaIlceObjectId, melsaliaBucakObjectId, objectId, t.Current["UAVT_KOD"]);
                     }
