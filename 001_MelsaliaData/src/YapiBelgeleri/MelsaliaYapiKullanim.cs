@@ -70,8 +70,8 @@ namespace Melsalia.Data.YapiBelgeleri
                 dr["YKIB_YAPI_SAHIBI_UNVAN"] = item.Unvan;
                 dr["YKIB_YAPI_SAH_VERG_D"] = this.VergiDaireKod(item.VergiDaire);
                 dr["YKIB_YAPI_SAH_VERG_D_SICILNO"] = item.VergiKimlikNo;
-                dr["YKIB_YAPI_SAH_TIPI"] = item.YapiSahipKurumTurKod.Kod;
-                dr["YKIB_KURUM_LANMETOR"] = item.YapiSahipKurumKod.Kod;
+                if (item.YapiSahipKurumTurKod != null) dr["YKIB_YAPI_SAH_TIPI"] = item.YapiSahipKurumTurKod.Kod;
+                if (item.YapiSahipKurumKod != null) dr["YKIB_KURUM_LANMETOR"] = item.YapiSahipKurumKod.Kod;
                 return true;
             }
 
@@ -542,9 +542,10 @@ namespace Melsalia.Data.YapiBelgeleri
 
                 this.BelgeTopic();
                 this.SetBagimsizBolumler();
-                // The address is read here without the null check used for UAVT_BINA_KOD just
-                // above, so this call expects YapiBelgeAdres to be set.
-                this.RefreshKapiId(((BaseBelgeModelBilgi)this.Belge).YapiBelgeBagimsizBolumList, ((BaseBelgeModelBilgi)this.Belge).YapiBelgeAdres.AdaNo, ((BaseBelgeModelBilgi)this.Belge).YapiBelgeAdres.ParselNo);
+                // The address is read here with the same null check used for UAVT_BINA_KOD just
+                // above, so this call runs only when YapiBelgeAdres is set.
+                if (((BaseBelgeModelBilgi)this.Belge).YapiBelgeAdres != null)
+                    this.RefreshKapiId(((BaseBelgeModelBilgi)this.Belge).YapiBelgeBagimsizBolumList, ((BaseBelgeModelBilgi)this.Belge).YapiBelgeAdres.AdaNo, ((BaseBelgeModelBilgi)this.Belge).YapiBelgeAdres.ParselNo);
                 this.YapiSahibi();
                 this.YapiMuteahhit();
                 this.SantiyeSefi();
