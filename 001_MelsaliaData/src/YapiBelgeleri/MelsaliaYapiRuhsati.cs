@@ -78,8 +78,10 @@ namespace Melsalia.Data.YapiBelgeleri
                 dr["YR_YAPI_SAHIBI_UNVAN"] = YapiSahip.Unvan;
                 dr["YR_YAPI_SAH_VERGI_D"] = VergiDaireKod(YapiSahip.VergiDaire);
                 dr["YR_YAPI_SAH_VERGI_D_SICILNO"] = YapiSahip.VergiKimlikNo;
-                dr["YR_YAPI_SAH_TIPI"] = YapiSahip.YapiSahipKurumTurKod.Kod.Value;
-                dr["YR_KURUM_LANMETOR"] = YapiSahip.YapiSahipKurumKod.Kod.Value;
+                if (YapiSahip.YapiSahipKurumTurKod != null && YapiSahip.YapiSahipKurumTurKod.Kod.HasValue)
+                    dr["YR_YAPI_SAH_TIPI"] = YapiSahip.YapiSahipKurumTurKod.Kod.Value;
+                if (YapiSahip.YapiSahipKurumKod != null && YapiSahip.YapiSahipKurumKod.Kod.HasValue)
+                    dr["YR_KURUM_LANMETOR"] = YapiSahip.YapiSahipKurumKod.Kod.Value;
                 return true;
             }
             return false;
@@ -763,7 +765,8 @@ namespace Melsalia.Data.YapiBelgeleri
                 // Independent units and door ids are refreshed before the section methods fill the
                 // row.
                 SetBagimsizBolumler();
-                RefreshKapiId(Belge.YapiBelgeBagimsizBolumList, Belge.YapiBelgeAdres.AdaNo, Belge.YapiBelgeAdres.ParselNo);
+                if (Belge.YapiBelgeAdres != null)
+                    RefreshKapiId(Belge.YapiBelgeBagimsizBolumList, Belge.YapiBelgeAdres.AdaNo, Belge.YapiBelgeAdres.ParselNo);
                 BelgeTopic();
                 YapiSahibi();
                 YapiMuteahhit();
