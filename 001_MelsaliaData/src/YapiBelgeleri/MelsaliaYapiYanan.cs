@@ -258,14 +258,16 @@ namespace Melsalia.Data.YapiBelgeleri
                 if (Belge.YapiBelgeAdres != null && Belge.YapiBelgeAdres.BinaKimlikNo.HasValue) dr["UAVT_BINA_KOD"] = Belge.YapiBelgeAdres.BinaKimlikNo.Value;
                 BelgeTopic();
                 SetBagimsizBolumler();
-                // Belge.YapiBelgeAdres is dereferenced here without the null check used on line
-                // 241.
-                RefreshKapiId(Belge.YapiBelgeBagimsizBolumList, Belge.YapiBelgeAdres.AdaNo, Belge.YapiBelgeAdres.ParselNo);
+                // Door ids are refreshed only when the document has an address section.
+                if (Belge.YapiBelgeAdres != null)
+                    RefreshKapiId(Belge.YapiBelgeBagimsizBolumList, Belge.YapiBelgeAdres.AdaNo, Belge.YapiBelgeAdres.ParselNo);
 
                 YapiSahibi();
                 YapiMuteahhit();
                 YikimSorumlu();
                 YapiOzellik();
+                Gorevliler();
+                DigerHusus();
                 dr["M_DATE"] = DateTime.Now;
                 dr["M_LOG_USER"] = ProxyUser.UserName;
                 if (IsUpdate)
@@ -285,6 +287,7 @@ namespace Melsalia.Data.YapiBelgeleri
                 }
                 // Runs after table.Update so that dr[PRIMARY] holds the key just assigned.
                 DetayYapiTeknikOzellik();
+                DetayKisimOzellik();
                 return Convert.ToInt32(dr[PRIMARY]);
             }
         }
