@@ -528,10 +528,10 @@ namespace melsalia.nvi
         {
             get
             {
-                // Null ADANO and ADANO of length 0 or 1 both fall back to "0", so a one-character
-                // block number such as "5" also shows as "0"; "5"/"12" gives "0/12 (ref)".
+                // Null ADANO and ADANO of length 0 both fall back to "0"; a one-character
+                // block number such as "5" is kept, so "5"/"12" gives "5/12 (ref)".
                 String ada="0";
-                if(ADANO != null && ADANO.Length >1)
+                if(ADANO != null && ADANO.Length >0)
                     ada = ADANO;
 
                 // A null PARSELNO is formatted as an empty string, giving e.g. "105/ (3344)"
@@ -551,7 +551,7 @@ namespace melsalia.nvi
                 // Keep this rule identical to AdaParselZeminId so the two strings describe the
                 // same parcel.
                 String ada = "0";
-                if (ADANO != null && ADANO.Length > 1)
+                if (ADANO != null && ADANO.Length > 0)
                     ada = ADANO;
                 return String.Format("{0}/{1}", ada, PARSELNO);
             }
