@@ -27,10 +27,9 @@ namespace melsalia.nvi {
                     cvConfiguration = Helper.DeserializeObject<Konfigurasyon>(konfigPath) ?? throw new InvalidDataException(konfigPath);
                     // Writes the file straight back after reading it, so properties added to
                     // Konfigurasyon since the file was written appear in it with their default
-                    // values, and unknown elements are dropped. This also means a read-only
-                    // settings file sends control to the catch block and discards the values that
-                    // were just loaded.
-                    Helper.SerializeObject(konfigPath, cvConfiguration);
+                    // values, and unknown elements are dropped. If the settings file cannot be
+                    // written, the values that were just loaded are kept.
+                    try { Helper.SerializeObject(konfigPath, cvConfiguration); } catch { }
                 } else {
                     // Defaults used only when no settings file exists. Each string is the name of
                     // a data source that the rest of the program reads addresses from, so changing
