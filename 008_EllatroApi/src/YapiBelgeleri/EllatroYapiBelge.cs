@@ -238,7 +238,8 @@ namespace Ellatro_Api.YapiBelgeleri
                 throw new Exception("Maksta YapiKullanmaIzinGuncelle işleminde güncellenmek istenen belgenin BultenNo'su dolu olmalıdır.");
 
             var returnValue = bcEllatro.YapiKullanmaIzinGuncelle(nviBelge);
-            UpdateBultenNo(yapi_kullanim_Id, returnValue.YapiBelge.BultenNo.Value, IslemTip.Guncelle);
+            if (returnValue.YapiBelge != null && returnValue.YapiBelge.BultenNo.HasValue)
+                UpdateBultenNo(yapi_kullanim_Id, returnValue.YapiBelge.BultenNo.Value, IslemTip.Guncelle);
 
             return returnValue;
         }
