@@ -143,9 +143,9 @@ namespace Ellatro_Api.YapiBelgeleri
                 throw new Exception("Maksta YananYikilanGuncelle işleminde güncellenmek istenen belgenin BultenNo'su dolu olmalıdır.");
             }
             var sonuc = bcEllatro.YananYikilanGuncelle(yanan);
-            // Relies on the result holding a document and bulletin number; otherwise this throws
-            // after the remote update.
-            UpdateBultenNo(yanan_Id, sonuc.YapiBelge.BultenNo.Value, IslemTip.Guncelle);
+            // The bulletin number is only written locally when the service returns one.
+            if (sonuc.YapiBelge != null && sonuc.YapiBelge.BultenNo != null)
+                UpdateBultenNo(yanan_Id, sonuc.YapiBelge.BultenNo.Value, IslemTip.Guncelle);
             return sonuc;
         }
         public ServisSonucLongBilgi Onayla(int belge_Id, DateTime onayTarihi, string endpointAdress)
