@@ -23,8 +23,8 @@ namespace Ellatro.Data
         {
             if (htKeyMelsalia == null)
             {
-                htKeyMelsalia = new System.Collections.Hashtable();
-                htKeyEllatro = new System.Collections.Hashtable();
+                System.Collections.Hashtable melsalia = new System.Collections.Hashtable();
+                System.Collections.Hashtable ellatro = new System.Collections.Hashtable();
 
                 string tableNames = "KOD_YOL_TURU;KOD_KAPI_CINSI;KOD_MBAGIMSIZBOLUMDURUM;KOD_MBAGIMSIZBOLUMTIP;" +
                                     "KOD_MDIGERYAPITIP;KOD_MYAPIDURUM;KOD_MYAPIOLCEK;KOD_MYAPIOLUSUMYONTEMI;KOD_MYAPITIP;" +
@@ -43,14 +43,16 @@ namespace Ellatro.Data
                                 {
                                     // Hashtable.Add throws on a duplicate key, so two rows sharing
                                     // a ELLATRO_KOD in one table stop initialisation.
-                                    htKeyMelsalia.Add(string.Format("{0}_{1}", tableName, table.Current.Get<int>("KOD", System.Data.DataRowVersion.Default, DataColumnVersion.Default, 0)), table.Current.Get<int>("ELLATRO_KOD", System.Data.DataRowVersion.Default, DataColumnVersion.Default, 0));
-                                    htKeyEllatro.Add(string.Format("{0}_{1}", tableName, table.Current.Get<int>("ELLATRO_KOD", System.Data.DataRowVersion.Default, DataColumnVersion.Default, 0)), table.Current.Get<int>("KOD", System.Data.DataRowVersion.Default, DataColumnVersion.Default, 0));
+                                    melsalia.Add(string.Format("{0}_{1}", tableName, table.Current.Get<int>("KOD", System.Data.DataRowVersion.Default, DataColumnVersion.Default, 0)), table.Current.Get<int>("ELLATRO_KOD", System.Data.DataRowVersion.Default, DataColumnVersion.Default, 0));
+                                    ellatro.Add(string.Format("{0}_{1}", tableName, table.Current.Get<int>("ELLATRO_KOD", System.Data.DataRowVersion.Default, DataColumnVersion.Default, 0)), table.Current.Get<int>("KOD", System.Data.DataRowVersion.Default, DataColumnVersion.Default, 0));
                                 }
                             }
                             table.Close();
                         }
                     }
                 }
+                htKeyEllatro = ellatro;
+                htKeyMelsalia = melsalia;
             }
         }
 
