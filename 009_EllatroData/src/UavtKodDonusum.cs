@@ -18,8 +18,8 @@ namespace Ellatro.Data
             // codes.
             if (htKeyUavt == null)
             {
-                htKeyUavt = new System.Collections.Hashtable();
-                htKeyMelsalia = new System.Collections.Hashtable();
+                System.Collections.Hashtable uavt = new System.Collections.Hashtable();
+                System.Collections.Hashtable melsalia = new System.Collections.Hashtable();
                 YapiBelgeleriKodTables tables = new YapiBelgeleriKodTables();                
 
                 foreach (YapiBelgeleriKodTable table in tables.Tables)
@@ -38,8 +38,8 @@ namespace Ellatro.Data
                                     {
                                         // A duplicate UAVT_KOD or primary key within a table makes
                                         // Add throw during initialisation.
-                                        htKeyUavt.Add(string.Format("{0}_{1}", table.TableName, ncTable.Current.Get<int>("UAVT_KOD", System.Data.DataRowVersion.Default, DataColumnVersion.Default, 0)), Convert.ToInt32(ncTable.Current[table.PrimaryKeyColumnName]));
-                                        htKeyMelsalia.Add(string.Format("{0}_{1}", table.TableName, Convert.ToInt32(ncTable.Current[table.PrimaryKeyColumnName])), Convert.ToInt32(ncTable.Current["UAVT_KOD"]));
+                                        uavt.Add(string.Format("{0}_{1}", table.TableName, ncTable.Current.Get<int>("UAVT_KOD", System.Data.DataRowVersion.Default, DataColumnVersion.Default, 0)), Convert.ToInt32(ncTable.Current[table.PrimaryKeyColumnName]));
+                                        melsalia.Add(string.Format("{0}_{1}", table.TableName, Convert.ToInt32(ncTable.Current[table.PrimaryKeyColumnName])), Convert.ToInt32(ncTable.Current["UAVT_KOD"]));
                                     }
                                 }
                             }
@@ -49,14 +49,16 @@ namespace Ellatro.Data
                                 // lookups for these tables return the input code.
                                 while (ncTable.Read())
                                 {
-                                    htKeyUavt.Add(string.Format("{0}_{1}", table.TableName, Convert.ToInt32(ncTable.Current[table.PrimaryKeyColumnName])), Convert.ToInt32(ncTable.Current[table.PrimaryKeyColumnName]));
-                                    htKeyMelsalia.Add(string.Format("{0}_{1}", table.TableName, Convert.ToInt32(ncTable.Current[table.PrimaryKeyColumnName])), Convert.ToInt32(ncTable.Current[table.PrimaryKeyColumnName]));
+                                    uavt.Add(string.Format("{0}_{1}", table.TableName, Convert.ToInt32(ncTable.Current[table.PrimaryKeyColumnName])), Convert.ToInt32(ncTable.Current[table.PrimaryKeyColumnName]));
+                                    melsalia.Add(string.Format("{0}_{1}", table.TableName, Convert.ToInt32(ncTable.Current[table.PrimaryKeyColumnName])), Convert.ToInt32(ncTable.Current[table.PrimaryKeyColumnName]));
                                 }
                             }
                             ncTable.Close();
                         }
                     }
                 }
+                htKeyMelsalia = melsalia;
+                htKeyUavt = uavt;
             }
         }
 
