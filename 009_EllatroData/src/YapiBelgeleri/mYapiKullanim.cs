@@ -142,6 +142,7 @@ namespace Ellatro.Data.YapiBelgeleri
                 item.OdaSicilNo = dr.Get<string>("YKIB_MUT_KUR_SICILNO");
                 item.SigortaSicilNo = dr.Get<string>("YKIB_MUT_SIG_SICILNO");
                 var vergi = OtherKodTables.VergiDaireAd(db, dr.Get<int>("YKIB_MUT_VERG_DAIRESI"));
+                item.VergiDaire = vergi;
                 item.VergiKimlikNo = dr.Get<long>("YKIB_YAPI_SAH_VERG_D_SICILNO");
                 item.SozlesmeTarih = dr["YKIB_MUT_SOZ_TRH"].BringDate();
                 item.SozlesmeNo = dr.Get<string>("YKIB_MUT_SOZ_NO");
