@@ -296,7 +296,7 @@ namespace Backend.Tests
             }
             else
             {
-                var m = Belge(new YananYikilanModelBilgi { YananYikilan = new YananYikilanBilgi { FormNo = "NO1", YananYikilanVerAmacKod = new ParametreBE { Kod = 1 }, YanmaYikilmaDurumuKod = new ParametreBE { Kod = 2 } }, YapiOzellik = new YapiOzellikBilgi { YolKotAltYukseklik = 2.5m, YolKotUstYukseklik = 3.5m } });
+                var m = Belge(new YananYikilanModelBilgi { YananYikilan = new YananYikilanBilgi { FormNo = "NO1", YananYikilanVerAmacKod = new ParametreBE { Kod = 1 }, YanmaYikilmaDurumuKod = new ParametreBE { Kod = 2 } }, YapiOzellik = new YapiOzellikBilgi { YolKotAltYukseklik = 2.5m, YolKotUstYukseklik = 3.5m }, YapiBelgeDigerHusus = new YapiBelgeDigerHususBilgi { DigerHususlar = "NOT" } });
                 (ns, op, no, model) = ("ServiceYananYikilan", "YananYikilan", "FORM_NO", YananYikilanModelBilgiTranslator.Translate(m));
                 make = d => new Ellatro_Api.YapiBelgeleri.EllatroYapiYanan(d, true, user);
                 onayla = (b, id) => ((Ellatro_Api.YapiBelgeleri.EllatroYapiYanan)b).Onayla(id, tarih, "");
@@ -329,6 +329,7 @@ namespace Backend.Tests
             Assert.Equal(78, sent.YapiBelge.BultenNo);
             if (job == "J23") Assert.Equal(812.5m, ((YapiKullanmaIzinModelBilgi)sent).YapiKullanmaIzin.ParselAlan);
             if (job == "J24") Assert.Equal(new decimal?[] { 2.5m, 3.5m }, new[] { sent.YapiOzellik.YolKotAltYukseklik, sent.YapiOzellik.YolKotUstYukseklik });
+            if (job == "J24") Assert.Contains("NOT", sent.YapiBelgeDigerHusus.DigerHususlar);
 
             Reply(op + "Onayla", Envelope(ns, "ServisSonucLongBilgi", 78L));
             Assert.Equal(78, onayla(belge, id).Sonuc);

@@ -262,7 +262,10 @@ namespace Ellatro.Data.YapiBelgeleri
                     YapiSahibi();
                     YapiMuteahhit();
                     YapiOzellik();
+                    KisimOzellik();
+                    DetayYapiTeknikOzellik();
                     Gorevliler();
+                    DigerHusus();
                 }
                 else
                 {
