@@ -46,7 +46,8 @@ namespace Ellatro.Proxy
             {
                 // The replacement object comes straight from the data, so any ServiceInfo on the
                 // original is lost.
-                retval = Translate(result.ServiceData);
+                if (result.ServiceData != null)
+                    retval = Translate(result.ServiceData);
             }
             return retval;
         }
