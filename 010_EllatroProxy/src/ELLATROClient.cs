@@ -21,14 +21,11 @@ namespace Ellatro.Proxy
   public class ELLATROClient
   {
     /// <summary>
-    /// Keyed by contract type name plus endpoint URL; one factory is shared across all callers for
-    /// that pair.
+    /// Keyed by contract type name, endpoint URL and national ID; one factory is shared across
+    /// callers for that combination.
     /// </summary>
     private static Dictionary<string, ChannelFactory> channelFactoryCache = new Dictionary<string, ChannelFactory>();
-    /// <summary>
-    /// A single token is shared by every caller and endpoint until it expires.
-    /// </summary>
-    private static SecurityToken token = null;
+    private static readonly Dictionary<string, SecurityToken> tokenCache = new Dictionary<string, SecurityToken>();
     private static readonly object syncObj = new object();
 
     public static TService GetChannel<TService>(SourceInformation cvSource)
@@ -37,13 +34,10 @@ namespace Ellatro.Proxy
       ChannelFactory factory;
       var key = typeof(TService).FullName;
       key += cvSource.EllatroEndPointUrl;
-      // The check runs once outside the lock and again inside, so only one thread builds a missing
-      // or faulted factory.
-      if (!channelFactoryCache.TryGetValue(key, out factory)
-        || (factory != null && factory.State == CommunicationState.Faulted))
+      key += "|" + cvSource.TcNo;
+      // The check runs under the lock, so only one thread builds a missing or faulted factory.
+      lock (syncObj)
       {
-        lock (syncObj)
-        {
           if (!channelFactoryCache.TryGetValue(key, out factory)
             || (factory != null && factory.State == CommunicationState.Faulted))
           {
@@ -65,8 +59,8 @@ namespace Ellatro.Proxy
             factory = new ChannelFactory<TService>(binding, endpoint);
             factory.Credentials.SupportInteractive = false;
 
-            // The header value is fixed when the factory is built, so later callers hitting the
-            // same key send the first caller's national ID.
+            // The header value is fixed when the factory is built, so the cache key includes the
+            // national ID.
             factory.Endpoint.Behaviors.Add(new TCKimlikNoHeaderEndpointBehavior(cvSource.TcNo.ToString()));
             // Raising the object-graph limit on every operation lets large result lists
             // deserialize.
@@ -84,8 +78,6 @@ namespace Ellatro.Proxy
                (ChannelFactory<TService>)factory);
             channelFactoryCache[key] = factory;
           }
-        }
-
       }
       var channelFactory = (ChannelFactory<TService>)factory;
 
@@ -97,18 +89,24 @@ namespace Ellatro.Proxy
 
     private static SecurityToken GetToken(string userName, string pwd, string adr)
     {
-      // This check and the assignment run outside any lock, so concurrent callers may each request
-      // a new token.
-      if (token == null || token.ValidTo <= DateTime.UtcNow)
+      // Tokens are cached per credentials and endpoint; concurrent callers may each request a new
+      // token.
+      var tokenKey = userName + "\n" + pwd + "\n" + adr;
+      SecurityToken cached;
+      lock (tokenCache)
+        tokenCache.TryGetValue(tokenKey, out cached);
+      if (cached == null || cached.ValidTo <= DateTime.UtcNow)
       {
-        token = CreateToken(userName, pwd, adr);
-
+        cached = CreateToken(userName, pwd, adr);
+        lock (tokenCache)
+          tokenCache[tokenKey] = cached;
       }
-      return token;
+      return cached;
     }
 
     private static SecurityToken CreateToken(string userName, string pwd, string adr)
     {
+      SecurityToken token = null;
       string stsAdr;
       // An address containing "makstest" selects the test issuer configuration, any other address
       // the regular one.
