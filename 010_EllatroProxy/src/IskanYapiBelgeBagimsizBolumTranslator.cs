@@ -52,7 +52,10 @@
          		KullanimAmac = IskanParameterTranslator.Translate(from.KullanimAmacKod),
          		NumaratajKimlikNo = from.NumaratajKimlikNo,
          		Yuzolcum = from.YuzOlcum,
-         		TapuBagimsizBolumNo = from.TapuBagimsizBolumNo
+         		TapuBagimsizBolumNo = from.TapuBagimsizBolumNo,
+         		TadilataKonuOlsunMu = from.TadilataKonuOlsunMu,
+         		OldYuzolcum = from.OldYuzolcum,
+         		YapilanIslem = IskanParameterTranslator.Translate(from.YapilanIslem)
       		};
   		}
 
