@@ -40,6 +40,7 @@ namespace Ellatro.Proxy
         		YibfNo = from.YibfNo,
         		OnayKod = from.OnayKod,
         		SistemOnayTarih = from.OnayTarih,
+        		KurumKimlikNo = from.KurumKimlikNo,
         		YapiBelgeDurumKod = IskanParameterTranslator.Translate(from.YapiBelgeDurumKod),
         		YapiBelgeTipKod = IskanParameterTranslator.Translate(from.YapiBelgeTipKod)
      		};
