@@ -107,11 +107,13 @@ namespace Backend.Tests
         }
 
         [Fact]
-        public void J15_RoadTypeMapsToTheContractEnumAndANullScaleIsRefused()
+        public void J15_RoadTypeMapsToTheContractEnumAndANullScaleIsLeftUnset()
         {
             var yol = YolTranslator.Translate(new cEllatroYol { TIP = 2, YolOrtaHat = new cEllatroYolOrtaHat[0] });
             Assert.Equal(Ellatro.Proxy.ServicesMahalliBilesen.YolTip.Cadde, yol.YolTipValues);
-            Assert.Throws<InvalidOperationException>(() => YolOrtaHatTranslator.Translate(new cEllatroYolOrtaHat { OLUSUMYONTEMI = 1 }));
+            var ortaHat = YolOrtaHatTranslator.Translate(new cEllatroYolOrtaHat { OLUSUMYONTEMI = 1 });
+            Assert.Null(ortaHat.OLCEK);
+            Assert.Equal(1, (int)ortaHat.YolOrtaHatOlusumYontemiValues);
         }
 
         static Ellatro.Proxy.ServicesMahalliBilesen.points Ring(params double[] xy)

@@ -59,10 +59,8 @@ namespace Ellatro.Proxy
                             result.NCID = Convert.ToInt32(data.Attributes["NCID_ORT"]);
                         }
 
-                        // The direction is translated even when it is null, and
-                        // YolOrtaHatYonTranslator.Translate dereferences it at once, so a null
-                        // direction throws NullReferenceException.
-                        result.YolOrtaHatYon = YolOrtaHatYonTranslator.Translate(data.YolOrtaHatYon);
+                        // The direction is translated only when it is set.
+                        if (data.YolOrtaHatYon != null) { result.YolOrtaHatYon = YolOrtaHatYonTranslator.Translate(data.YolOrtaHatYon); }
                     }
                 }
 
@@ -182,11 +180,11 @@ namespace Ellatro.Proxy
             {
                 Helper.TextLog(ex);
             }
-            // Reads the values just copied from the source; a null OLCEK or OLUSUMYONTEMI throws
-            // here.
-            result.YolOrtaHatOlcekValues = (YolOrtaHatOlcek)(result.OLCEK.Value);
-            result.YolOrtaHatOlusumYontemiValues = (YolOrtaHatOlusumYontemi)(result.OLUSUMYONTEMI.Value);
-            result.YolOrtaHatYon = YolOrtaHatYonTranslator.Translate(from.YolOrtaHatYon);
+            // Reads the values just copied from the source; each is mapped only when it has a
+            // value.
+            if (result.OLCEK.HasValue) { result.YolOrtaHatOlcekValues = (YolOrtaHatOlcek)(result.OLCEK.Value); }
+            if (result.OLUSUMYONTEMI.HasValue) { result.YolOrtaHatOlusumYontemiValues = (YolOrtaHatOlusumYontemi)(result.OLUSUMYONTEMI.Value); }
+            if (from.YolOrtaHatYon != null) { result.YolOrtaHatYon = YolOrtaHatYonTranslator.Translate(from.YolOrtaHatYon); }
 
             return result;
         }
@@ -314,8 +312,8 @@ namespace Ellatro.Proxy
                 result.Attributes = new Dictionary<string, object>(1);
                 result.Attributes.Add("NCID_YON", from.NCID);
             }
-            // A null TUR throws InvalidOperationException.
-            result.YolOrtaHatYonTurValues = (YolOrtaHatYonTur)(from.TUR.Value);
+            // TUR is mapped only when it has a value.
+            if (from.TUR.HasValue) { result.YolOrtaHatYonTurValues = (YolOrtaHatYonTur)(from.TUR.Value); }
 
             return result;
         }
