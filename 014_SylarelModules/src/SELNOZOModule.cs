@@ -102,7 +102,7 @@ namespace Sylarel.Modules
         internal static int GetHINSTANCE(Type pType)
         {
             // The native instance handle is cut to a 32-bit int.
-            int lInstance = System.Runtime.InteropServices.Marshal.GetHINSTANCE(pType.Module).ToInt32();
+            int lInstance = unchecked((int)System.Runtime.InteropServices.Marshal.GetHINSTANCE(pType.Module).ToInt64());
             return lInstance;
         }
 
