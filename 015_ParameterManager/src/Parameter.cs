@@ -427,7 +427,12 @@ namespace ParameterManager
                 // Only defined values go through InParameterFormat before being stored.
                 d.ParamValue = new InParameterFormat(ParameterProvider).Format(AppName, d.ParamValue);
             }
-            this.Add(d);
+            lock (this)
+            {
+                ParameterItem e = this.Find(AppName, ParamName);
+                if (e != null) return e;
+                this.Add(d);
+            }
             return d;
         }
 
@@ -1010,20 +1015,21 @@ namespace ParameterManager
         {
             // Built lazily from the current items. Every mutating method below sets it back to
             // null, so it is rebuilt on the next Find.
-            if (InFindCache == null)
+            lock (this)
             {
-                InFindCache = new SortedList();
-                lock (this)
+                if (InFindCache == null)
                 {
+                    SortedList cache = new SortedList();
                     foreach (ParameterItem p in this)
                     {
                         // When two items share a key, the one later in the list wins.
                         String key = p.AppName + ":>" + p.ParamName;
-                        InFindCache[key] = p;
+                        cache[key] = p;
                     }
+                    InFindCache = cache;
                 }
+                return InFindCache;
             }
-            return InFindCache;
         }
 
         private SortedList InFindCache = null;
