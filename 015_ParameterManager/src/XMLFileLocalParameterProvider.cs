@@ -534,7 +534,7 @@ namespace ParameterManager
                 {
                     string oldValue = n.InnerText;
                     if (oldValue != null && oldValue.Trim() != String.Empty)
-                        AddHistoryLog(AppName, ParamName, oldValue, n.InnerText, IP, "0");
+                        AddHistoryLog(AppName, ParamName, oldValue, String.Empty, IP, "0");
                 }
                 n.ParentNode.RemoveChild(n);
                 if (Save) this.Save(AppName);
