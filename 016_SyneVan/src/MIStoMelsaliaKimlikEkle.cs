@@ -244,12 +244,12 @@ namespace SyneVan
 							strCmd += node.Attributes[lDestination].Value + "={" + cnt + "} ) AND ";
 							values.Add(SrcRow[SrcCols[1]]);
 						}
-						else if (SrcRow.IsNull(SrcCols[0]) && !SrcRow.IsNull(SrcCols[1]) && SrcRow[SrcCols[1]].ToString().Length > 0)
+						else if ((SrcRow.IsNull(SrcCols[0]) || SrcRow[SrcCols[0]].ToString().Length == 0) && !SrcRow.IsNull(SrcCols[1]) && SrcRow[SrcCols[1]].ToString().Length > 0)
 						{
 							strCmd += node.Attributes[lDestination].Value + "={" + cnt + "} AND ";
 							values.Add(SrcRow[SrcCols[1]]);
 						}
-						else if (SrcRow.IsNull(SrcCols[1]) && !SrcRow.IsNull(SrcCols[0]) && SrcRow[SrcCols[0]].ToString().Length > 0)
+						else if ((SrcRow.IsNull(SrcCols[1]) || SrcRow[SrcCols[1]].ToString().Length == 0) && !SrcRow.IsNull(SrcCols[0]) && SrcRow[SrcCols[0]].ToString().Length > 0)
 						{
 							strCmd += node.Attributes[lDestination].Value + "={" + cnt + "} AND ";
 							values.Add(SrcRow[SrcCols[0]]);
