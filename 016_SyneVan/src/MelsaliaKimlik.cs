@@ -186,9 +186,9 @@ namespace SyneVan
                                 }
                                 else
                                 {
-                                    // AdresNo is written without a null check on the mapped name,
-                                    // unlike the other columns.
-                                    dr[eslestirim.AdresNo] = k.Adres.YerlesimYeriAdresi.AdresNo;
+                                    // AdresNo is written only when the mapping names a column,
+                                    // like the other columns.
+                                    if (eslestirim.AdresNo != null) dr[eslestirim.AdresNo] = k.Adres.YerlesimYeriAdresi.AdresNo;
                                     if (eslestirim.AcikAdres != null) dr[eslestirim.AcikAdres] = k.Adres.YerlesimYeriAdresi.AcikAdres;
                                 }
                             }
