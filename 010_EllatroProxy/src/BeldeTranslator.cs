@@ -45,7 +45,8 @@ namespace Ellatro.Proxy
             else
             {
                 // This replaces retval, so the successful object carries no ServiceInfo.
-                retval = Translate(result.ServiceData);
+                if (result.ServiceData != null)
+                    retval = Translate(result.ServiceData);
             }
             return retval;
         }

@@ -27,7 +27,8 @@ namespace Ellatro.Proxy
             }
             else
             {
-                retval = Translate(result.ServiceData);
+                if (result.ServiceData != null)
+                    retval = Translate(result.ServiceData);
             }
             return retval;
         }

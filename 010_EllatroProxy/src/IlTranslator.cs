@@ -14,7 +14,7 @@ namespace Ellatro.Proxy
         {
             var ellatroIl = new melsalia.nvi.cEllatroIl();
             if (result.ServiceInfo != null) { ellatroIl.ServiceInfo = new melsalia.nvi.ServiceInfo() { Code = result.ServiceInfo.Code, Description = result.ServiceInfo.Description }; }
-            else
+            else if (result.ServiceData != null)
                 ellatroIl = Translate(result.ServiceData);
 
             return ellatroIl;

@@ -24,7 +24,7 @@ namespace Ellatro.Proxy
         {
             var ellatroKoyBaglisi = new melsalia.nvi.cEllatroKoyBaglisi();
             if (result.ServiceInfo != null) { ellatroKoyBaglisi.ServiceInfo = new melsalia.nvi.ServiceInfo() { Code = result.ServiceInfo.Code, Description = result.ServiceInfo.Description}; }
-            else
+            else if (result.ServiceData != null)
                 ellatroKoyBaglisi = Translate(result.ServiceData);
 
             return ellatroKoyBaglisi;
