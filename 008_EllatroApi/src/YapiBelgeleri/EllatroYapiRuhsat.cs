@@ -149,9 +149,9 @@ namespace Ellatro_Api.YapiBelgeleri
             }
 
             var sonuc = bcEllatro.YapiRuhsatGuncelle(yapiruhsat);
-            // Assumes the service result carries a document and bulletin number; a null there
-            // throws after the remote update has been made.
-            UpdateBultenNo(yapi_ruhsat_Id, sonuc.YapiBelge.BultenNo.Value, IslemTip.Guncelle);
+            // The bulletin number is only written locally when the service returns one.
+            if (sonuc.YapiBelge != null && sonuc.YapiBelge.BultenNo != null)
+                UpdateBultenNo(yapi_ruhsat_Id, sonuc.YapiBelge.BultenNo.Value, IslemTip.Guncelle);
             return sonuc;
         }
 
