@@ -59,7 +59,7 @@ namespace Melsalia.Data.YapiBelgeleri
         /// </summary>
         public override bool YapiSahibi()
         {
-            YapiSahipBilgi item = ((BaseBelgeModelBilgi)this.Belge).YapiSahip;
+            YapiSahipBilgi item = this.Belge.YapiSahip;
             if (item != null)
             {
                 // With a missing first or last name the format still adds the space, e.g. "Ali "
@@ -86,7 +86,7 @@ namespace Melsalia.Data.YapiBelgeleri
         /// </summary>
         public override bool YapiMuteahhit()
         {
-            YapiMuteahhitBilgi item = ((BaseBelgeModelBilgi)this.Belge).YapiMuteahhit;
+            YapiMuteahhitBilgi item = this.Belge.YapiMuteahhit;
             if (item != null)
             {
                 if (item.TCKimlikNo.HasValue)
@@ -133,7 +133,7 @@ namespace Melsalia.Data.YapiBelgeleri
         {
             const string PRIMARY = "YAPI_KULL_IZIN_BELG_ID";
 
-            if (((BaseBelgeModelBilgi)this.Belge).KisimOzellikList != null && ((BaseBelgeModelBilgi)this.Belge).KisimOzellikList.Count > 0)
+            if (this.Belge.KisimOzellikList != null && this.Belge.KisimOzellikList.Count > 0)
             {
                 using (ISylarelTable table = db.Tables["YKIB_YAPI_UNITE_KULLANIM_AMACI"].Clone<ISylarelTable>())
                 {
@@ -142,7 +142,7 @@ namespace Melsalia.Data.YapiBelgeleri
                     table.Criteria.AddBinaryOperator(PRIMARY, OgcBinaryOperatorType.Equal, dr[PRIMARY]);
                     // The criteria limit DeleteAll to the rows of this permit only.
                     table.DeleteAll();
-                    foreach (KisimOzellikBilgi item in ((BaseBelgeModelBilgi)this.Belge).KisimOzellikList)
+                    foreach (KisimOzellikBilgi item in this.Belge.KisimOzellikList)
                     {
                         // Items with no use code are skipped because YYUKA_ID takes that code.
                         if (item.KullanimAmacKod.Kod.HasValue)
@@ -173,7 +173,7 @@ namespace Melsalia.Data.YapiBelgeleri
         /// </summary>
         public override bool YapiOzellik()
         {
-            YapiOzellikBilgi item = ((BaseBelgeModelBilgi)this.Belge).YapiOzellik;
+            YapiOzellikBilgi item = this.Belge.YapiOzellik;
             if (item != null)
             {
                 if (item.BenzerYapiSayi.HasValue) dr["YKIB_BENZER_YAPI_SAY"] = item.BenzerYapiSayi;
@@ -221,8 +221,8 @@ namespace Melsalia.Data.YapiBelgeleri
             new Ellatro.Data.YapiBelgeleri.DetayAtikSu(db).Kaydet(PRIMARY, dr[PRIMARY], Belge.AtikSuList.ToArray());
             new Ellatro.Data.YapiBelgeleri.DetayTesisat(db).Kaydet(PRIMARY, dr[PRIMARY], Belge.TesisatList.ToArray());
             new Ellatro.Data.YapiBelgeleri.DetayOrtak(db).Kaydet(PRIMARY, dr[PRIMARY], Belge.OrtakAlanList.ToArray());
-            new Ellatro.Data.YapiBelgeleri.DetayTasiyiciSistem(db).Kaydet(PRIMARY, dr[PRIMARY], new YapiTeknikOzellik[] { ((BaseBelgeModelBilgi)this.Belge).TasiyiciSistem });
-            new Ellatro.Data.YapiBelgeleri.DetayDuvarDolgu(db).Kaydet(PRIMARY, dr[PRIMARY], ((BaseBelgeModelBilgi)this.Belge).DuvarDolguList.ToArray());
+            new Ellatro.Data.YapiBelgeleri.DetayTasiyiciSistem(db).Kaydet(PRIMARY, dr[PRIMARY], new YapiTeknikOzellik[] { this.Belge.TasiyiciSistem });
+            new Ellatro.Data.YapiBelgeleri.DetayDuvarDolgu(db).Kaydet(PRIMARY, dr[PRIMARY], this.Belge.DuvarDolguList.ToArray());
             new Ellatro.Data.YapiBelgeleri.DetayDoseme(db).Kaydet(PRIMARY, dr[PRIMARY], Belge.DosemeList.ToArray());
             return true;
         }
@@ -413,9 +413,9 @@ namespace Melsalia.Data.YapiBelgeleri
 
         public override bool DigerHusus()
         {
-            if (((BaseBelgeModelBilgi)this.Belge).YapiBelgeDigerHusus != null)
+            if (this.Belge.YapiBelgeDigerHusus != null)
             {
-                dr["YKIB_DIGER_HUSUSLAR"] = ((BaseBelgeModelBilgi)this.Belge).YapiBelgeDigerHusus.ToString();
+                dr["YKIB_DIGER_HUSUSLAR"] = this.Belge.YapiBelgeDigerHusus.ToString();
                 return true;
             }
             return false;
@@ -428,9 +428,9 @@ namespace Melsalia.Data.YapiBelgeleri
         /// </summary>
         public override bool Gorevliler()
         {
-            if (((BaseBelgeModelBilgi)this.Belge).GorevliList != null)
+            if (this.Belge.GorevliList != null)
             {
-                foreach (GorevliBilgi item in ((BaseBelgeModelBilgi)this.Belge).GorevliList)
+                foreach (GorevliBilgi item in this.Belge.GorevliList)
                 {
                     if (item.GorevliTipKod.Kod.HasValue)
                     {
@@ -520,7 +520,7 @@ namespace Melsalia.Data.YapiBelgeleri
             {
                 CheckOracle.AutoNumber(db, table);
                 table.Criteria.Clear();
-                table.Criteria.AddBinaryOperator("LANMETOR_BULTENNO", OgcBinaryOperatorType.Equal, ((BaseBelgeModelBilgi)this.Belge).YapiBelge.BultenNo);
+                table.Criteria.AddBinaryOperator("LANMETOR_BULTENNO", OgcBinaryOperatorType.Equal, this.Belge.YapiBelge.BultenNo);
                 // Only the first row read for the bulletin number is edited; a second row with the
                 // same number would be left as it is.
                 if (table.Read())
@@ -536,16 +536,16 @@ namespace Melsalia.Data.YapiBelgeleri
                     table.Close();
                     dr = table.NewRow();
                 }
-                dr["LANMETOR_BULTENNO"] = ((BaseBelgeModelBilgi)this.Belge).YapiBelge.BultenNo;
-                if (((BaseBelgeModelBilgi)this.Belge).YapiBelgeAdres != null && ((BaseBelgeModelBilgi)this.Belge).YapiBelgeAdres.BinaKimlikNo.HasValue)
-                    dr["UAVT_BINA_KOD"] = ((BaseBelgeModelBilgi)this.Belge).YapiBelgeAdres.BinaKimlikNo.Value;
+                dr["LANMETOR_BULTENNO"] = this.Belge.YapiBelge.BultenNo;
+                if (this.Belge.YapiBelgeAdres != null && this.Belge.YapiBelgeAdres.BinaKimlikNo.HasValue)
+                    dr["UAVT_BINA_KOD"] = this.Belge.YapiBelgeAdres.BinaKimlikNo.Value;
 
                 this.BelgeTopic();
                 this.SetBagimsizBolumler();
                 // The address is read here with the same null check used for UAVT_BINA_KOD just
                 // above, so this call runs only when YapiBelgeAdres is set.
-                if (((BaseBelgeModelBilgi)this.Belge).YapiBelgeAdres != null)
-                    this.RefreshKapiId(((BaseBelgeModelBilgi)this.Belge).YapiBelgeBagimsizBolumList, ((BaseBelgeModelBilgi)this.Belge).YapiBelgeAdres.AdaNo, ((BaseBelgeModelBilgi)this.Belge).YapiBelgeAdres.ParselNo);
+                if (this.Belge.YapiBelgeAdres != null)
+                    this.RefreshKapiId(this.Belge.YapiBelgeBagimsizBolumList, this.Belge.YapiBelgeAdres.AdaNo, this.Belge.YapiBelgeAdres.ParselNo);
                 this.YapiSahibi();
                 this.YapiMuteahhit();
                 this.SantiyeSefi();
