@@ -373,10 +373,10 @@ namespace Ellatro.Data.YapiBelgeleri
 					lst.Add(no);
 				}
 
-				(Belge as melsalia.nvi.YapiRuhsatModelBilgi).KisimOzellikList = lst;
+				Belge.KisimOzellikList = lst;
 
-				return ((Belge as melsalia.nvi.YapiRuhsatModelBilgi).KisimOzellikList != null &&
-					(Belge as melsalia.nvi.YapiRuhsatModelBilgi).KisimOzellikList.Count > 0);
+				return (Belge.KisimOzellikList != null &&
+					Belge.KisimOzellikList.Count > 0);
 			}
 		}
 

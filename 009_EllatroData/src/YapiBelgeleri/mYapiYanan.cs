@@ -139,10 +139,10 @@ namespace Ellatro.Data.YapiBelgeleri
                     };
                     OzelKisimMiz.Add(KisimOzelligim);
                 }
-                (Belge as melsalia.nvi.YananYikilanModelBilgi).KisimOzellikList = OzelKisimMiz;
+                Belge.KisimOzellikList = OzelKisimMiz;
                 // The null check can never fail, because a new list was just assigned. Only the
                 // count decides the result.
-                return (Belge as melsalia.nvi.YananYikilanModelBilgi).KisimOzellikList != null && (Belge as melsalia.nvi.YananYikilanModelBilgi).KisimOzellikList.Count > 0;
+                return Belge.KisimOzellikList != null && Belge.KisimOzellikList.Count > 0;
             }
         }
 
