@@ -1150,7 +1150,7 @@ CREATE TABLE TK_ZEMINHISSE (
   USER_CREATE_N TEXT,
   M_DATE DATETIME
 );
--- Legacy source tables that the migrations (016 YapiRuhsati, EmlakBeyan, BBolumLanmetorMdb,
+-- Legacy source tables that the migrations (SyneVan YapiRuhsati, EmlakBeyan, BBolumLanmetorMdb,
 -- MIStoMelsaliaKimlikEkle) read from the source database.
 CREATE TABLE RUH_YAPI_RUHSAT (
   ACIKLAMA TEXT,

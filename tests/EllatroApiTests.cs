@@ -54,7 +54,7 @@ namespace Backend.Tests
         }
     }
 
-    /// <summary>J16-J25: 008 over the relay stand-in, saving into a database made from db/schema.sql.</summary>
+    /// <summary>J16-J25: Ellatro_Api over the relay stand-in, saving into a database made from db/schema.sql.</summary>
     [Collection("host")]
     public class EllatroApiTests : IClassFixture<RelayFolder>
     {
@@ -75,7 +75,7 @@ namespace Backend.Tests
 
         internal static void ForgetUser() => typeof(KullaniciBilgiEllatro).GetField("_UserInfo", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
 
-        /// <summary>The service user as 008 builds it from ClientProtocol.xml in the current folder.</summary>
+        /// <summary>The service user as Ellatro_Api builds it from ClientProtocol.xml in the current folder.</summary>
         internal static SourceInformation UserFromClientProtocol()
         {
             ForgetUser();
@@ -324,7 +324,7 @@ namespace Backend.Tests
             Assert.Equal("NO1 78", Row(state));
             Reply(op + "Guncelle", Envelope(ns, type, model));
             Assert.Equal(78, belge.Guncelle(id, "").YapiBelge.BultenNo);
-            // the document Kaydet and Guncelle send, as 009 makes it from the row
+            // the document Kaydet and Guncelle send, as Ellatro.Data makes it from the row
             var sent = (job == "J22" ? new mYapiRuhsati(db) : job == "J23" ? new mYapiKullanim(db) : (mEllatroTypeYapiBelgeleri)new mYapiYanan(db)).GetEllatroType(id);
             Assert.Equal(78, sent.YapiBelge.BultenNo);
             if (job == "J23") Assert.Equal(812.5m, ((YapiKullanmaIzinModelBilgi)sent).YapiKullanmaIzin.ParselAlan);

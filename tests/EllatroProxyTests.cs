@@ -68,7 +68,7 @@ namespace Backend.Tests
             l.Stop();
             using (var relay = new EllatroRelay.Relay(port, folder))
             {
-                // As 008's login builds it: default source type, its session and checksum.
+                // As Ellatro_Api's login builds it: default source type, its session and checksum.
                 var client = new ClientEllatro(new SourceInformation { EllatroWsUrl = relay.Url, SessionId = "1", CheckSum = "1907", EllatroEndPointUrl = "http://127.0.0.1:1/" });
                 cEllatroMahalle viaRelay = client.MahalleSorgula(40521), offline = Offline().MahalleSorgula(40521);
                 Assert.Equal(offline.AD, viaRelay.AD);

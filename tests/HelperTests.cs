@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Backend.Tests
 {
-    /// <summary>J32: 002's shared rules (Helper, KonfigHelper).</summary>
+    /// <summary>J32: melsalia.nvi's shared rules (Helper, KonfigHelper).</summary>
     public class HelperTests
     {
         [Fact]

@@ -10,7 +10,7 @@ using Xunit;
 
 namespace Backend.Tests
 {
-    /// <summary>J28 and the local-table saves of J16-J24 (001).</summary>
+    /// <summary>J28 and the local-table saves of J16-J24 (Melsalia.Data).</summary>
     public class MelsaliaDataTests
     {
         static readonly SourceInformation user = new SourceInformation { SourceType = SourceType.NVI, CheckSum = "1905", UserName = "test" };

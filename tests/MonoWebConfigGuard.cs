@@ -5,7 +5,7 @@ using System.Reflection;
 namespace Backend.Tests
 {
     /// <summary>
-    /// Under Mono the first touch of System.Web's HttpRuntime (010's GeometryTranslator reads
+    /// Under Mono the first touch of System.Web's HttpRuntime (Ellatro.Proxy's GeometryTranslator reads
     /// HttpRuntime.AppDomainAppPath) swaps the process's configuration for the web one, and the test
     /// program's appSettings vanish. This touches it once, first, and puts the program's own back.
     /// </summary>

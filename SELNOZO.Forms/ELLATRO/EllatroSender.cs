@@ -7,8 +7,8 @@ using Sylarel.Interop;
 namespace SELNOZO.Forms.ELLATRO
 {
     /// <summary>
-    /// Sends the tools' doors and independent units to ELLATRO through 008 (Ellatro_Api), in the
-    /// database the host has open, with the service user 008 builds; 008 writes the registry codes
+    /// Sends the tools' doors and independent units to ELLATRO through Ellatro_Api, in the
+    /// database the host has open, with the service user Ellatro_Api builds; Ellatro_Api writes the registry codes
     /// back into the rows.
     /// </summary>
     public static class EllatroSender

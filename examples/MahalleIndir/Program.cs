@@ -9,7 +9,7 @@ using Sylarel.Data;
 namespace MahalleIndir
 {
     /// <summary>
-    /// Example: builds the service user as 008 does (ClientProtocol.xml in the current folder, the
+    /// Example: builds the service user as Ellatro_Api does (ClientProtocol.xml in the current folder, the
     /// service addresses from this program's settings), asks the registry, through the relay, for
     /// the neighbourhoods of a town and saves them into GEOMAHALLE of a database made from
     /// db/schema.sql. Usage: MahalleIndir.exe &lt;database file&gt; &lt;town (belde) code&gt;

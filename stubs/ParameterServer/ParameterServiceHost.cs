@@ -1,7 +1,7 @@
-// Stand-in for the parameter server (ParameterService.asmx) that 015's WebServiceParameterProvider
+// Stand-in for the parameter server (ParameterService.asmx) that ParameterManager's WebServiceParameterProvider
 // calls. SOAP 1.1 over HttpListener on 127.0.0.1; the values live in the parameter file given at
 // start (the local store's format: <Parameters><APP><Param pName="..">value</Param>..), read and
-// kept by 015's own XMLFileLocalParameterProvider. The secure key is not checked.
+// kept by ParameterManager's own XMLFileLocalParameterProvider. The secure key is not checked.
 using System;
 using System.IO;
 using System.Linq;

@@ -1,5 +1,5 @@
-// Stand-in for the CAD host's SDK (Sylarel): the module framework that the bridge (011) finds by
-// reflection and 014 derives from. Not the real SDK.
+// Stand-in for the CAD host's SDK (Sylarel): the module framework that the bridge (SELNOZO) finds by
+// reflection and Sylarel.Modules derives from. Not the real SDK.
 using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
