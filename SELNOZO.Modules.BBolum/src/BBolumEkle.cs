@@ -223,7 +223,7 @@ namespace SELNOZO.Modules.BBolum
         /// Advances a unit number. Trailing digits are read as an Int32 and the increment is added.
         /// Without them, the last character steps within a byte range.
         /// </summary>
-        public string GetNextValue(string str, int incrment)
+        public string GetNextValue(string str, int increment)
         {
             Stack<string> stack = new Stack<string>();
             string remaining = string.Empty;
@@ -247,13 +247,13 @@ namespace SELNOZO.Modules.BBolum
                 // order. Example: "A12" with step 2 pushes 2 then 1, joins "12" and returns "A14".
                 // Leading zeros drop, so "A05" with step 1 gives "A6". More digits than Int32
                 // holds throw.
-                int number = Convert.ToInt32(string.Join(string.Empty, stack.ToArray())) + incrment;
+                int number = Convert.ToInt32(string.Join(string.Empty, stack.ToArray())) + increment;
 
                 return remaining + number.ToString();
             }
 
             // With no trailing digits, remaining is the whole string here; step 0 keeps it.
-            if (incrment == 0)
+            if (increment == 0)
                 return remaining;
             byte[] bytes = Encoding.UTF8.GetBytes(remaining);
 
@@ -280,8 +280,7 @@ namespace SELNOZO.Modules.BBolum
 
             // Any other last character gets the increment appended, e.g. "x" with step 2 gives
             // "x2".
-            int number2 = incrment;
-            return remaining + number2.ToString();
+            return remaining + increment.ToString();
         }
         /// <summary>
         /// True only for a non-empty run of digits. Here it is called with one character at a time.
