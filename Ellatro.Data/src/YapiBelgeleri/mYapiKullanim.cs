@@ -334,16 +334,16 @@ namespace Ellatro.Data.YapiBelgeleri
                     YapiOzellik();
                     DetayYapiTeknikOzellik();
                     //Ruhsat Detayları
-                    using (var db3 = db.Tables["YAPI_RUHSATI"].Clone<ISylarelTable>())
+                    using (var ruhsatDt = db.Tables["YAPI_RUHSATI"].Clone<ISylarelTable>())
                     {
-                        db3.Criteria.Clear();
-                        db3.Criteria.AddBinaryOperator("YAPI_RUHSATI_ID", OgcBinaryOperatorType.Equal, dr["YAPI_RUHSATI_ID"]);
+                        ruhsatDt.Criteria.Clear();
+                        ruhsatDt.Criteria.AddBinaryOperator("YAPI_RUHSATI_ID", OgcBinaryOperatorType.Equal, dr["YAPI_RUHSATI_ID"]);
                         // When no construction permit row matches, inspection, architect and
                         // parcel details are left unset, and the parcel use keeps the permit
                         // number that BelgeTopic copied into it.
-                        if (db3.Read())
+                        if (ruhsatDt.Read())
                         {
-                            var ruhsatDr = db3.Current;
+                            var ruhsatDr = ruhsatDt.Current;
                             YapiDenetim(ruhsatDr);
                             YapiDenetimKurulus(ruhsatDr);
                             ((YapiKullanmaIzinModelBilgi)Belge).YapiKullanmaIzin.BelgeyeEsasRuhsatVerilisDiger = ruhsatDr.Get<string>("YR_DIGER_VERILIS_AMACI");

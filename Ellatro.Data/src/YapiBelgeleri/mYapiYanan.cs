@@ -17,10 +17,10 @@ namespace Ellatro.Data.YapiBelgeleri
 
         public override bool BelgeBilgi()
         {
-            var yapimi = new melsalia.nvi.YapiBelgeBilgi();
-            yapimi.YapiBelgeTipKod = new melsalia.nvi.ParametreBE() { Kod = 3 };
-            yapimi.BultenNo = dr.Get("LANMETOR_BULTENNO", default(long?));
-            Belge.YapiBelge = yapimi;
+            var yapiBelge = new melsalia.nvi.YapiBelgeBilgi();
+            yapiBelge.YapiBelgeTipKod = new melsalia.nvi.ParametreBE() { Kod = 3 };
+            yapiBelge.BultenNo = dr.Get("LANMETOR_BULTENNO", default(long?));
+            Belge.YapiBelge = yapiBelge;
             return true;
         }
 
@@ -225,9 +225,9 @@ namespace Ellatro.Data.YapiBelgeleri
             string DIGER_HUSUSLAR = dr.Get("DIGER_HUSUSLAR", default(string));
             if (!(string.IsNullOrEmpty(DIGER_HUSUSLAR)))
             {
-                var yapimi = new melsalia.nvi.YapiBelgeDigerHususBilgi();
-                yapimi.DigerHususlar = DIGER_HUSUSLAR;
-                Belge.YapiBelgeDigerHusus = yapimi;
+                var digerHusus = new melsalia.nvi.YapiBelgeDigerHususBilgi();
+                digerHusus.DigerHususlar = DIGER_HUSUSLAR;
+                Belge.YapiBelgeDigerHusus = digerHusus;
                 return true;
             }
             return false;
