@@ -19,10 +19,10 @@ namespace Ellatro.Data.YapiBelgeleri
         public override bool BelgeBilgi()
         {
             var item = new YapiBelgeBilgi();
-            // Document type code 2 is fixed for every record this class produces.
+            // The document type is fixed for every record this class produces.
             item.YapiBelgeTipKod = new ParametreBE
             {
-                Kod = 2
+                Kod = (int)YapiBelgeTip.Kullanım
             };
             item.BultenNo = dr.Get<long?>("LANMETOR_BULTENNO");
             Belge.YapiBelge = item;

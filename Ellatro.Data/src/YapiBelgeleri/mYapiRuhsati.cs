@@ -31,7 +31,7 @@ namespace Ellatro.Data.YapiBelgeleri
 			Belge.YapiBelge =
 				new YapiBelgeBilgi
 				{
-					YapiBelgeTipKod = new ParametreBE { Kod = 1 },
+					YapiBelgeTipKod = new ParametreBE { Kod = (int)YapiBelgeTip.Ruhsat },
 					BultenNo = dr.Get<long?>("LANMETOR_BULTENNO")
 				};
 

@@ -18,7 +18,7 @@ namespace Ellatro.Data.YapiBelgeleri
         public override bool BelgeBilgi()
         {
             var yapiBelge = new melsalia.nvi.YapiBelgeBilgi();
-            yapiBelge.YapiBelgeTipKod = new melsalia.nvi.ParametreBE() { Kod = 3 };
+            yapiBelge.YapiBelgeTipKod = new melsalia.nvi.ParametreBE() { Kod = (int)melsalia.nvi.YapiBelgeTip.Yanan };
             yapiBelge.BultenNo = dr.Get("LANMETOR_BULTENNO", default(long?));
             Belge.YapiBelge = yapiBelge;
             return true;
