@@ -181,6 +181,8 @@ namespace Backend.Tests
 
             numarataj.NumaratajSil(1);
             Assert.Equal("5 - NumaratajSil 10000000146", Row("SELECT KAPI_NO" + Sent + " FROM GEOKAPI"));
+            var sorgu = new Numarataj(db, false, user).Sorgula(300);
+            Assert.Equal("4 -1", sorgu.KAPINO + " " + sorgu.ServiceInfo?.Code);
         }
 
         [Fact]
@@ -211,7 +213,8 @@ namespace Backend.Tests
             Assert.Equal("3 400 Ekle 10000000146", Row("SELECT IC_KAPI_NO" + Sent + " FROM BBOLUM"));
 
             Reply("BagimsizBolumSorgula", new Mahalli.ServiceResultOfBagimsizBolum { ServiceInfo = Ok, ServiceData = new Mahalli.BagimsizBolum { KIMLIKNO = 400, BAGIMSIZBOLUMNO = "3A", NUMARATAJKIMLIKNO = 300, KULLANIMTURU = 15 } });
-            Assert.Equal("3A", bolum.Sorgula(400).BAGIMSIZBOLUMNO);
+            var sorgu = bolum.Sorgula(400);
+            Assert.Equal("3A -1", sorgu.BAGIMSIZBOLUMNO + " " + sorgu.ServiceInfo?.Code);
             Assert.Equal("1 3A 1 400", Row("SELECT group_concat(OBJECTID || ' ' || IC_KAPI_NO || ' ' || KAPI_ID || ' ' || ELLATRO_KOD) FROM BBOLUM"));
         }
 
@@ -289,7 +292,8 @@ namespace Backend.Tests
             }
             else if (job == "J23")
             {
-                var m = Belge(new YapiKullanmaIzinModelBilgi { YapiKullanmaIzin = new YapiKullanmaIzinBilgi { BelgeNo = "NO1", BelgeOnayTarih = tarih, KullanmaVerilisAmacKod = new ParametreBE { Kod = 1 } }, IzinBelgeHarc = new IzinBelgeHarcBilgi { HarcDeger = 12.5m, HarcMakbuzNumara = "M1", HarcMakbuzTarih = tarih } });
+                var m = Belge(new YapiKullanmaIzinModelBilgi { YapiKullanmaIzin = new YapiKullanmaIzinBilgi { BelgeNo = "NO1", BelgeOnayTarih = tarih, KullanmaVerilisAmacKod = new ParametreBE { Kod = 1 } }, IzinBelgeHarc = new IzinBelgeHarcBilgi { HarcDeger = 12.5m, HarcMakbuzNumara = "M1", HarcMakbuzTarih = tarih },
+                    YapiSahip = new YapiSahipBilgi { Ad = "SAHIP", VergiKimlikNo = 111 }, YapiMuteahhit = new YapiMuteahhitBilgi { Ad = "MUTEAHHIT", VergiKimlikNo = 222 } });
                 (ns, op, no, model) = ("ServiceYapiKullanmaIzni", "YapiKullanmaIzin", "YKIB_NO", YapiKullanimModelBilgiTranslator.Translate(m));
                 make = d => new Ellatro_Api.YapiBelgeleri.EllatroYapiKullanim(d, true, user);
                 onayla = (b, id) => ((Ellatro_Api.YapiBelgeleri.EllatroYapiKullanim)b).Onayla(id, tarih, "");
@@ -312,7 +316,7 @@ namespace Backend.Tests
             Assert.Equal("NO1 77", Row(state));
             if (job == "J23")
             {
-                Assert.Equal("12.5 M1 2020-05-01", Row("SELECT YKIB_HARC_MIKTARI || ' ' || YKIB_MAKBUZ_NO || ' ' || substr(YKIB_MAKBUZ_TRH, 1, 10) FROM YAPI_KULL_IZIN_BELGESI"));
+                Assert.Equal("12.5 M1 2020-05-01 111 222", Row("SELECT YKIB_HARC_MIKTARI || ' ' || YKIB_MAKBUZ_NO || ' ' || substr(YKIB_MAKBUZ_TRH, 1, 10) || ' ' || YKIB_YAPI_SAH_VERG_D_SICILNO || ' ' || YKIB_MUT_VERGI_SICILNO FROM YAPI_KULL_IZIN_BELGESI"));
                 db.DataHelper.Execute("INSERT INTO YAPI_RUHSATI (YAPI_RUHSATI_ID, YR_PARS_KULL_AMACI, YR_PARS_ALANI) VALUES (9, 3, 812.5); UPDATE YAPI_KULL_IZIN_BELGESI SET YAPI_RUHSATI_ID = 9");
             }
             db.DataHelper.Execute("UPDATE " + belge.TableName + " SET LANMETOR_BULTENNO = NULL"); // never sent: no update
@@ -328,6 +332,7 @@ namespace Backend.Tests
             var sent = (job == "J22" ? new mYapiRuhsati(db) : job == "J23" ? new mYapiKullanim(db) : (mEllatroTypeYapiBelgeleri)new mYapiYanan(db)).GetEllatroType(id);
             Assert.Equal(78, sent.YapiBelge.BultenNo);
             if (job == "J23") Assert.Equal(812.5m, ((YapiKullanmaIzinModelBilgi)sent).YapiKullanmaIzin.ParselAlan);
+            if (job == "J23") Assert.Equal(new long?[] { 111, 222 }, new[] { sent.YapiSahip.VergiKimlikNo, sent.YapiMuteahhit.VergiKimlikNo });
             if (job == "J24") Assert.Equal(new decimal?[] { 2.5m, 3.5m }, new[] { sent.YapiOzellik.YolKotAltYukseklik, sent.YapiOzellik.YolKotUstYukseklik });
             if (job == "J24") Assert.Contains("NOT", sent.YapiBelgeDigerHusus.DigerHususlar);
 

@@ -7,8 +7,8 @@ namespace Ellatro.Proxy
     public static class BagimsizBolumTranslator
     {
         /// <summary>
-        /// Null input gives null. When ServiceData is present it replaces the object, so any
-        /// ServiceInfo set just before is lost.
+        /// Null input gives null. A ServiceInfo sent together with ServiceData is kept on the
+        /// record.
         /// </summary>
         public static melsalia.nvi.cEllatroBBolum Translate(ServiceResultOfBagimsizBolum from)
         {
@@ -16,8 +16,8 @@ namespace Ellatro.Proxy
             {
                 var result = new melsalia.nvi.cEllatroBBolum();
 
-                if (from.ServiceInfo != null) { result.ServiceInfo = new melsalia.nvi.ServiceInfo() { Code = from.ServiceInfo.Code, Description = from.ServiceInfo.Description }; }
                 if (from.ServiceData != null) { result = Translate(from.ServiceData); };
+                if (from.ServiceInfo != null) { result.ServiceInfo = new melsalia.nvi.ServiceInfo() { Code = from.ServiceInfo.Code, Description = from.ServiceInfo.Description }; }
 
                 return result;
             }

@@ -85,8 +85,7 @@ namespace Ellatro.Proxy
             return newRecord;
         }
         /// <summary>
-        /// Null gives null. When data is present it replaces the object, so a ServiceInfo set
-        /// together with it is dropped.
+        /// Null gives null. A ServiceInfo sent together with data is kept on the record.
         /// </summary>
         public static melsalia.nvi.cEllatroNumarataj Translate(ServiceResultOfNumarataj from)
         {
@@ -94,8 +93,8 @@ namespace Ellatro.Proxy
             {
                 var result = new melsalia.nvi.cEllatroNumarataj();
 
-                if (from.ServiceInfo != null) { result.ServiceInfo = new melsalia.nvi.ServiceInfo() { Code = from.ServiceInfo.Code, Description = from.ServiceInfo.Description }; }
                 if (from.ServiceData != null) { result = Translate(from.ServiceData); }
+                if (from.ServiceInfo != null) { result.ServiceInfo = new melsalia.nvi.ServiceInfo() { Code = from.ServiceInfo.Code, Description = from.ServiceInfo.Description }; }
 
                 return result;
             }

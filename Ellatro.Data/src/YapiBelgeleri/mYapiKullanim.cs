@@ -143,7 +143,7 @@ namespace Ellatro.Data.YapiBelgeleri
                 item.SigortaSicilNo = dr.Get<string>("YKIB_MUT_SIG_SICILNO");
                 var vergi = OtherKodTables.VergiDaireAd(db, dr.Get<int>("YKIB_MUT_VERG_DAIRESI"));
                 item.VergiDaire = vergi;
-                item.VergiKimlikNo = dr.Get<long>("YKIB_YAPI_SAH_VERG_D_SICILNO");
+                item.VergiKimlikNo = dr.Get<long>("YKIB_MUT_VERGI_SICILNO");
                 item.SozlesmeTarih = dr["YKIB_MUT_SOZ_TRH"].BringDate();
                 item.SozlesmeNo = dr.Get<string>("YKIB_MUT_SOZ_NO");
                 item.YetkiBelgeNo = dr.Get<string>("YKIB_MUT_KARNE_NO");

@@ -80,9 +80,7 @@ namespace Melsalia.Data.YapiBelgeleri
 
 
         /// <summary>
-        /// Writes the contractor fields. Its tax number goes to the same column as the owner's tax
-        /// number, so when both are present the contractor's value, set later in Kaydet, is the one
-        /// stored.
+        /// Writes the contractor fields.
         /// </summary>
         public override bool YapiMuteahhit()
         {
@@ -97,7 +95,7 @@ namespace Melsalia.Data.YapiBelgeleri
                 dr["YKIB_MUT_KUR_SICILNO"] = item.OdaSicilNo;
                 dr["YKIB_MUT_SIG_SICILNO"] = item.SigortaSicilNo;
                 dr["YKIB_MUT_VERG_DAIRESI"] = this.VergiDaireKod(item.VergiDaire);
-                dr["YKIB_YAPI_SAH_VERG_D_SICILNO"] = item.VergiKimlikNo;
+                dr["YKIB_MUT_VERGI_SICILNO"] = item.VergiKimlikNo;
                 dr["YKIB_MUT_SOZ_TRH"] = Helper.BringDate(item.SozlesmeTarih);
                 dr["YKIB_MUT_SOZ_NO"] = item.SozlesmeNo;
                 dr["YKIB_MUT_KARNE_NO"] = item.YetkiBelgeNo;
