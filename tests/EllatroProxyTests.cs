@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using Ellatro.Proxy;
@@ -129,6 +130,9 @@ namespace Backend.Tests
             var rings = new[] { Ring(0, 0, 10, 0, 10, 10, 0, 0), Ring(2, 1, 8, 1, 8, 7, 2, 1) };
             var poly = GeometryTranslator.TranslatePolygon(new Ellatro.Proxy.ServicesMahalliBilesen.Polygon { Rings = rings });
             Assert.Equal(8, poly.GetCoordinates().Length);
+            // and a polygon with a hole goes back to the registry as its two rings
+            var sent = (Ellatro.Proxy.ServicesMahalliBilesen.Polygon)GeometryTranslator.TranslatePolygon(poly, null);
+            Assert.Equal(new[] { 4, 4 }, sent.Rings.Select(r => r.Count).ToArray());
             string line = GeometryTranslator.TranslatePolyLine(new Ellatro.Proxy.ServicesMahalliBilesen.Polyline { paths = rings });
             Assert.Contains("2,1 8,1 8,7 2,1", line);
         }

@@ -16,6 +16,17 @@ namespace Backend.Tests
             Assert.True(Helper.IsValidTcNo("19090909018"));
             Assert.False(Helper.IsValidTcNo("10000000147"));
             Assert.False(Helper.IsValidTcNo("1000000014"));
+            Assert.True(Helper.IsValidTcNo(" 10000000146"));
+        }
+
+        class Kayit { public int Sayi { get; set; } public DateTime Tarih { get; set; } public decimal? Tutar { get; set; } }
+
+        [Fact]
+        public void J32_CopyToCopiesValueProperties()
+        {
+            var to = new Kayit();
+            Helper.CopyTo(new Kayit { Sayi = 7, Tarih = new DateTime(2020, 5, 1), Tutar = 2.5m }, to);
+            Assert.Equal("7 2020-05-01 2.5", to.Sayi + " " + to.Tarih.ToString("yyyy-MM-dd") + " " + to.Tutar.Value.ToString(CultureInfo.InvariantCulture));
         }
 
         [Fact]
@@ -52,6 +63,13 @@ namespace Backend.Tests
                 File.WriteAllText(Path.Combine(dir, "Konfigurasyon.xml"), "<Parameters><Il>");
                 new KonfigHelper();
                 Assert.Null(KonfigHelper.Configuration.Il);
+                Assert.True(File.Exists(Path.Combine(dir, "Log.txt")));
+
+                // defaults that cannot be written (no such folder) are still used
+                Helper.AppFolderPath = Path.Combine(dir, "missing");
+                new KonfigHelper();
+                Assert.Equal("GEOILLER", KonfigHelper.Configuration.Il);
+                Helper.AppFolderPath = dir;
 
                 File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Konfigurasyon.xml"), Path.Combine(dir, "Konfigurasyon.xml"), true);
                 new KonfigHelper();

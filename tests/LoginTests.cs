@@ -56,6 +56,11 @@ namespace Backend.Tests
             Assert.Equal("tester", variables["AUTUSERDATA_USERNAME"].Value);
             Assert.Equal("42", variables["AUTUSERDATA_KODU"].Value);
 
+            // a session id that no longer refreshes, and the sign-in it opens cancelled
+            fixture.Host.Input = new StringReader("cancel\n");
+            try { variables["SYLAREL_SESSIONID"].Value = "gone"; }
+            finally { fixture.Host.Input = TextReader.Null; }
+
             Logining.Logout();
             Assert.False(File.Exists(LoginXml));
         }

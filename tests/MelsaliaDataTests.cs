@@ -87,6 +87,14 @@ namespace Backend.Tests
                 "SELECT (SELECT group_concat(KAPI_NO || ' ' || KAPI_CINSI_ID || ' ' || YOLORTAHATYONKIMLIKID || ' ' || PARSEL_ID || ' ' || OBJECTID) FROM GEOKAPI)"
                 + " || '|' || (SELECT group_concat(YAPI_ADI || ' ' || ELLATRO_DURUM_ID || ' ' || OLUSUM_YONTEMI_ID || ' ' || ELLATRO_TIP_ID || ' ' || PARSEL_ID || ' ' || OBJECTID) FROM YAPI)"
                 + " || '|' || (SELECT group_concat(IC_KAPI_NO || ' ' || KAPI_ID || ' ' || ELLATRO_KULLANIM_ID || ' ' || ELLATRO_TIP_ID) FROM BBOLUM)"));
+
+            // a road table whose ids come back as Int64, and a road without centre lines
+            db.DataHelper.Execute("CREATE TABLE GEOYOL_L (OBJECTID BIGINT PRIMARY KEY, ELLATRO_KOD BIGINT, YOL_ADI TEXT, YOL_TURU_ID INTEGER, M_DATE DATETIME, M_LOG_USER TEXT)");
+            db.Reset();
+            KonfigHelper.Configuration.Yol = "GEOYOL_L";
+            try { new GeoYol(db, user).Save(new cEllatroYol { KIMLIKNO = 110, AD = "L", TIP = 14 }); }
+            finally { KonfigHelper.Configuration.Yol = "GEOYOL"; }
+            Assert.Equal("L 4", Row(db, "SELECT YOL_ADI || ' ' || YOL_TURU_ID FROM GEOYOL_L"));
         }
 
         static T Belge<T>(T belge, long bultenNo) where T : YapiBelgeBE

@@ -246,8 +246,10 @@ namespace Ellatro.Proxy
             geom = ConvertToEllatroProjection(geom, sylarelWkt);
 
             sr.wkt = wkt;
-            // Every coordinate of every ring goes into a single ring, so holes and extra parts are
-            // merged into one ring.
+            // The coordinates come ring after ring, each ring closed on its first point, so a ring
+            // ends where its first point comes back; holes and extra parts become rings of their
+            // own, and points left unclosed make a last ring.
+            System.Collections.Generic.List<points> rings = new System.Collections.Generic.List<points>();
             Coordinate[] coords = geom.GetCoordinates();
             for (var indx = 0; indx < coords.Length; indx++)
             {
@@ -256,8 +258,15 @@ namespace Ellatro.Proxy
                 lpoint.y = coords[indx].Y;
                 lpoint.spatialReference = sr;
                 lpoints.Add(lpoint);
+                if (lpoints.Count > 1 && lpoint.x == lpoints[0].x && lpoint.y == lpoints[0].y)
+                {
+                    rings.Add(lpoints);
+                    lpoints = new points();
+                }
             }
-            poly.Rings = new points[] { lpoints };
+            if (lpoints.Count > 0)
+                rings.Add(lpoints);
+            poly.Rings = rings.ToArray();
             poly.spatialReference = sr;
             return poly;
         }

@@ -202,8 +202,10 @@ namespace Login.Authentication
                             UpdateSession(SylarelApplication.MainWindow, true, true, "Login.Authentication");
                             // The session id is written again because the refresh path replaces
                             // AutUserData with the detail returned by GetUserDetail, so the value
-                            // just set would otherwise be lost.
-                            AutUserData.SessionID = sessionID;
+                            // just set would otherwise be lost. A failed refresh whose sign-in is
+                            // cancelled leaves no user to write it to.
+                            if (AutUserData != null)
+                                AutUserData.SessionID = sessionID;
                         }
                     };
                     Sylarel.Interop.Extensions.Variables.IVariableCollection variableCollection2 = variableFactory.NewVariableCollection();

@@ -264,10 +264,11 @@ namespace SyneVan
 					}
 					cnt++;
 				}
-				// Removes the last " AND " (5 characters). If no condition was added, this instead
-				// cuts 5 characters from the base query itself.
-				if (strCmd.Length > 0)
-					strCmd = strCmd.Substring(0, strCmd.Length - 5);
+				// Removes the last " AND " (5 characters). With no condition no unit can be matched,
+				// so no link is written.
+				if (cnt == 0)
+					return;
+				strCmd = strCmd.Substring(0, strCmd.Length - 5);
 				DataTable dtIdentity = dbDestination.DataHelper.GetData(strCmd, values.ToArray());
 				if (dtIdentity != null && dtIdentity.Rows.Count > 0)
 				{

@@ -73,6 +73,7 @@ namespace melsalia.nvi
         /// <returns></returns>
         public static bool IsValidTcNo(string tcNo)
         {
+            tcNo = tcNo?.Trim();
             // Needs 11 characters after trimming, and the regex needs a non-zero digit followed by
             // ten digits somewhere in the text. The digit checks below then decide validity.
             if (!string.IsNullOrEmpty(tcNo) && tcNo.Trim().Length == 11 && Regex.IsMatch(tcNo, @"[1-9]{1}[0-9]{10}"))
@@ -491,7 +492,7 @@ namespace melsalia.nvi
                             object newVal = tc.ConvertFrom(null, cvCultureTr, val);
                             toProp.SetValue(ToObj, newVal, null);
                         }
-                        else if (toProp.PropertyType.Equals(typeof(string)))
+                        else if (toProp.PropertyType.Equals(typeof(string)) || toProp.PropertyType.IsValueType)
                             toProp.SetValue(ToObj, val, null);
                         else
                         {

@@ -16,10 +16,10 @@ namespace melsalia.nvi {
         }
         static string konfigPath { get { return Path.Combine(Helper.AppFolderPath, "Konfigurasyon.xml"); } }
         /// <summary>
-        /// Loads the settings file, or creates it with defaults on first run. Any failure anywhere
-        /// in loading, writing or building the defaults is swallowed and leaves an empty
-        /// Konfigurasyon with all names null, so callers must expect null table names rather than
-        /// an exception.
+        /// Loads the settings file, or creates it with defaults on first run. A failure is written
+        /// to the log; defaults that cannot be written are kept, and a file that cannot be read
+        /// leaves an empty Konfigurasyon with all names null, so callers must expect null table
+        /// names rather than an exception.
         /// </summary>
         public KonfigHelper() {
             try {
@@ -53,9 +53,9 @@ namespace melsalia.nvi {
                         KimlikBBolum = "KIMLIK_BBOLUM",
                     };
                     // Persists the defaults so the next run takes the branch that reads the file.
-                    Helper.SerializeObject(konfigPath, cvConfiguration);
+                    try { Helper.SerializeObject(konfigPath, cvConfiguration); } catch (Exception ex) { Helper.TextLog(ex); }
                 }
-            } catch { cvConfiguration = new Konfigurasyon(); }
+            } catch (Exception ex) { Helper.TextLog(ex); cvConfiguration = new Konfigurasyon(); }
         }
         /// <summary>
         /// Writes whatever is currently held in memory. If Configuration has never been read,

@@ -88,6 +88,8 @@ namespace Melsalia.Data.MahalliBilesen
             // so later calls see the default too.
             if (string.IsNullOrEmpty(KonfigHelper.Configuration.YolOrtaHat))
                 KonfigHelper.Configuration.YolOrtaHat = "YOLORTAHAT";
+            if (yolOrtaHatList == null)
+                return;
             foreach (var item in yolOrtaHatList){
                 // A fresh clone per item keeps each lookup's criteria and read state separate from
                 // the previous item.
@@ -217,7 +219,7 @@ namespace Melsalia.Data.MahalliBilesen
                     tbl.Update();
                     // The street id handed to centerlines comes from the row as stored after
                     // Update.
-                    yol.NCID = (int)row["OBJECTID"];
+                    yol.NCID = Convert.ToInt64(row["OBJECTID"]);
                     SaveYolOrtaHat(yol.YolOrtaHat, yol.NCID);         
                 }
             }
