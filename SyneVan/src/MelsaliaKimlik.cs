@@ -559,8 +559,8 @@ namespace SyneVan
                     }
                     geokapi.Update();
 
-                    // Returns a boxed long. The road step returns a boxed int and the steps above
-                    // it return the raw column value, so the id types differ between the levels.
+                    // Returns a boxed long, as the road step does; the steps above it return the
+                    // raw column value, so the id types differ between the levels.
                     return Convert.ToInt64(drgeokapi["OBJECTID"]);
                 }
             }
@@ -607,9 +607,7 @@ namespace SyneVan
                     }
                     geoyol.Update();
 
-                    // A direct cast to int throws if the provider returns OBJECTID as a long or a
-                    // decimal.
-                    return (int)drgeoyol["OBJECTID"];
+                    return Convert.ToInt64(drgeoyol["OBJECTID"]);
                 }
             }
 
