@@ -76,7 +76,7 @@ namespace melsalia.nvi
             tcNo = tcNo?.Trim();
             // Needs 11 characters after trimming, and the regex needs a non-zero digit followed by
             // ten digits somewhere in the text. The digit checks below then decide validity.
-            if (!string.IsNullOrEmpty(tcNo) && tcNo.Trim().Length == 11 && Regex.IsMatch(tcNo, @"[1-9]{1}[0-9]{10}"))
+            if (!string.IsNullOrEmpty(tcNo) && tcNo.Length == 11 && Regex.IsMatch(tcNo, @"[1-9]{1}[0-9]{10}"))
             {
                 // Only the first nine digits feed the checksum. Digits 10 and 11 are the check
                 // digits compared at the end.
